@@ -1,0 +1,14 @@
+using Framework.Serialize.Advanced.Binary;
+using Framework.Serialize.Core;
+
+namespace Framework.Serialize
+{
+    /// <summary>
+    /// SizeOptimized is the first member, so it is the default value.
+    /// </summary>
+    internal enum BinarySerializationMode
+    {
+        SizeOptimized,
+        Burst,
+    }
+}

@@ -1,0 +1,9 @@
+using Framework.Audio;
+
+namespace Common.App.Uc
+{
+    /// <summary>
+    /// Handler signature that receives the affected recording's RecordInfo.
+    /// </summary>
+    public delegate void RenameRecording(RecordInfo a_RecordInfo);
+}

@@ -1,0 +1,9 @@
+namespace NetCheck.Base
+    {
+    /// <summary>
+    /// App-level subclass of the shared text class.
+    /// </summary>
+    public class CommonTextLocal : Common.App.CommonText
+        {
+        }
+    }
