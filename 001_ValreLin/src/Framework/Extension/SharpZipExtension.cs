@@ -2,7 +2,7 @@ using System;
 using System.IO;
 using System.IO.IsolatedStorage;
 
-using ICSharpCode.SharpZipLib.Checksums;
+using ICSharpCode.SharpZipLib.Checksum;
 using ICSharpCode.SharpZipLib.Zip;
 
 namespace Framework.Extension
