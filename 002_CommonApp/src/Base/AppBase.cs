@@ -12,7 +12,6 @@ using System.Windows.Controls;
 using System.Windows.Interop;
 using System.Windows.Navigation;
 using ValreLin.WindowsPhone71Client;
-using ValreLin.WindowsPhone71Client.Win7Phone;
 using Coding4Fun;
 using Framework.Extension;
 using Common.App.Uc;

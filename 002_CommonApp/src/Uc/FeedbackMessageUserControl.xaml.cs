@@ -2,7 +2,6 @@ using System.Threading;
 using System.Windows;
 using System.Windows.Controls;
 using Common.App.Base;
-using Framework.Generic;
 using Framework.Wp;
 using Microsoft.Phone.Tasks;
 

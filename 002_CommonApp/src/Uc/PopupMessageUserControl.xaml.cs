@@ -77,7 +77,7 @@ namespace Common.App.Uc
       TextBlockHeader.Visibility = a_PopupMessageParams.HeaderText.IsNotNullOrEmpty() ? Visibility.Visible : Visibility.Collapsed;
       TextBlockMessage.Text = a_PopupMessageParams.MessageText;
       CheckBoxHideMessage.Content = new TextBlock { Text = CommonText.Instance.MessageNotAgain, TextWrapping = TextWrapping.Wrap, Width = 400 };
-      if (a_PopupMessageParams.MessageType == MessageType.Info)
+      if (a_PopupMessageParams.MessageType == MessageType.Ok)
       {
         ButtonCloseCancel.Visibility = Visibility.Collapsed;
         ButtonCloseOk.Visibility = Visibility.Visible;
@@ -201,7 +201,7 @@ namespace Common.App.Uc
       _CurrentPopupMessageParams.Email = EmailTextBoxControl.Email;
       // These types have no cancel path: any way of closing, including back, runs
       // OkOrConfirmOrButton1.
-      if (_CurrentPopupMessageParams.MessageType == MessageType.Info || _CurrentPopupMessageParams.MessageType == MessageType.Close || _CurrentPopupMessageParams.MessageType == MessageType.ConfirmOnly)
+      if (_CurrentPopupMessageParams.MessageType == MessageType.Ok || _CurrentPopupMessageParams.MessageType == MessageType.Close || _CurrentPopupMessageParams.MessageType == MessageType.ConfirmOnly)
       {
         if (_CurrentPopupMessageParams.OkOrConfirmOrButton1 != null)
         {

@@ -7,7 +7,6 @@ namespace Common.App.Uc
 	using System.Windows.Controls;
 	using System.Windows.Input;
 	using Base;
-	using Extension;
 	using Framework;
 	using Framework.Audio;
 	using Framework.Extension;

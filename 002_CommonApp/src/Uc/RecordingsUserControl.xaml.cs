@@ -9,7 +9,6 @@ namespace Common.App.Uc
 	using System.Windows;
 	using System.Windows.Controls;
 	using Base;
-	using Extension;
 	using Framework;
 	using Framework.Audio;
 	using Framework.Extension;

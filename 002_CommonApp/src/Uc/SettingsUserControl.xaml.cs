@@ -11,8 +11,6 @@ using Common.App.Base;
 using Framework.Extension;
 using Framework.Wp;
 using Framework.Wp.Bitmap;
-using Framework.Wp.Extension;
-using Framework.Wp.Io;
 using Microsoft.Phone.Controls;
 
 namespace Common.App.Uc

@@ -82,7 +82,7 @@ namespace NetCheck
             _SettingsUserControl.UpdateText("LogTimings", AppText.Instance.SettingsLogTimings);
 
             ShowPopupMessage(
-                    new PopupMessageParams() { MessageType = MessageType.OK,
+                    new PopupMessageParams() { MessageType = MessageType.Ok,
                         HideMessageDefault = false,
                         ShowHideMessage = true,
                         HeaderText = CommonText.Instance.Notification,
@@ -216,7 +216,7 @@ namespace NetCheck
             }
 
         /// <summary>
-        /// Falls back to the localized "no connection" text for None or any NIC type not listed.
+        /// Falls back to the localized "no connection" text for Unknown or any NIC type not listed.
         /// </summary>
         private string GetInternetSourceString(NicType a_NicType, MobileTechnology a_MobileTechnology,
                                                MobileSubType a_MobileSubType, int a_MobileBandwidth)
@@ -227,24 +227,24 @@ namespace NetCheck
 
             switch (a_NicType)
                 {
-                case NicType.Usb:
+                case NicType.Ethernet:
                     internetSource = "USB (Zune)";
                     break;
 
-                case NicType.Wireless80211:
+                case NicType.Wireless:
                     internetSource = "Wi-Fi";
                     break;
 
                 case NicType.Mobile:
 
-                    // Mobile defaults to 3G unless the technology is Gsm (2G) or Lte (4G); e.g.
-                    // Lte, known subtype, 12000 Kb gives "<LogMobile> 4G/<subtype>/12 mbit".
+                    // Mobile defaults to 3G unless the technology is Mobile_2G or Mobile_4G; e.g.
+                    // Mobile_4G, known subtype, 12000 Kb gives "<LogMobile> 4G/<subtype>/12 mbit".
                     string internetSource1 = "3G";
-                    if (a_MobileTechnology == MobileTechnology.Gsm)
+                    if (a_MobileTechnology == MobileTechnology.Mobile_2G)
                         {
                         internetSource1 = "2G";
                         }
-                    if (a_MobileTechnology == MobileTechnology.Lte)
+                    if (a_MobileTechnology == MobileTechnology.Mobile_4G)
                         {
                         internetSource1 = "4G";
                         }
@@ -306,7 +306,7 @@ namespace NetCheck
                                 { Label = AppText.Instance.LogInternetSource, Value = internetSource },
                             }
                 };
-            if (a_NicConfig.InternetSource == NicType.Wireless80211)
+            if (a_NicConfig.InternetSource == NicType.Wireless)
                 {
                 // Add name and speed of wifi
                 logItem.TextBlocks.Add(new LogTextItem()
@@ -349,7 +349,7 @@ namespace NetCheck
                     });
                   }
            
-            if (a_NicConfig.InternetSource != NicType.None)
+            if (a_NicConfig.InternetSource != NicType.Unknown)
                 {
                 // Add IP and DNS
                 logItem.TextBlocks.Add(new LogTextItem()

@@ -1,7 +1,5 @@
 using Framework.Wp;
-using Framework.Wp.Assets;
 using Framework.Wp.Net;
-using HttpServices;
 using System.Net.NetworkInformation;
 using System.Windows;
 using System.Windows.Controls;

@@ -1,5 +1,4 @@
 using Common.App.Base;
-using Common.App.Resource;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;

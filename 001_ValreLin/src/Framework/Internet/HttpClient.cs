@@ -414,10 +414,8 @@ namespace Framework.Internet
 
                 using (Stream responseStream = l_HttpWebResponse.GetResponseStream())
                 {
-                    // This depends on the response stream reporting its length, i.e. being fully
-                    // buffered; a single Read is assumed to fill the whole array.
-                    l_Received = new byte[responseStream.Length];
-                    responseStream.Read(l_Received, 0, l_Received.Length);
+                    // Read to the end, as the response stream need not report its length.
+                    l_Received = Framework.Extension.StreamExtension.ReadToEnd(responseStream);
                 }
 
                 DownloadCompletedEventArgs l_DownloadCompleteEventArgs = new DownloadCompletedEventArgs()

@@ -1,5 +1,4 @@
 using Framework.Serialize.Advanced.Binary;
-using Framework.Serialize.Core;
 
 namespace Framework.Serialize
 {

@@ -6,9 +6,8 @@ namespace Framework.Wp
 {
     /// <summary>
     /// A base class for AppSettings classes.
-    /// This is not public!
     /// </summary>
-    internal class AppSettingsBase
+    public class AppSettingsBase
     {
         // Constants
         // ---------
@@ -102,6 +101,47 @@ namespace Framework.Wp
             }
             catch (Exception)
             {
+            }
+        }
+
+        /// <summary>
+        /// GetOrSetDefault under a key qualified by a_VersionDependency.
+        /// </summary>
+        public static T GetOrSetDefault<T>(string a_Key, T a_Default, VersionDependency a_VersionDependency)
+        {
+            return GetOrSetDefault(QualifyKey(a_Key, a_VersionDependency), a_Default);
+        }
+
+        /// <summary>
+        /// GetOrDefault under a key qualified by a_VersionDependency.
+        /// </summary>
+        public static T GetOrDefault<T>(string a_Key, VersionDependency a_VersionDependency)
+        {
+            return GetOrDefault<T>(QualifyKey(a_Key, a_VersionDependency));
+        }
+
+        /// <summary>
+        /// Set under a key qualified by a_VersionDependency.
+        /// </summary>
+        public static void Set(string a_Key, object a_Value, VersionDependency a_VersionDependency)
+        {
+            Set(QualifyKey(a_Key, a_VersionDependency), a_Value);
+        }
+
+        /// <summary>
+        /// Appends the versions a_VersionDependency names to a_Key, so a new version reads its own
+        /// value; None and Ignore keep the key as it is.
+        /// </summary>
+        private static string QualifyKey(string a_Key, VersionDependency a_VersionDependency)
+        {
+            switch (a_VersionDependency)
+            {
+                case VersionDependency.AppVersion:
+                    return a_Key + "_" + ManifestAppInfo.Version;
+                case VersionDependency.CurrentAssemblyAndAppVersion:
+                    return a_Key + "_" + typeof(AppSettingsBase).Assembly.GetName().Version + "_" + ManifestAppInfo.Version;
+                default:
+                    return a_Key;
             }
         }
 

@@ -4,16 +4,6 @@ using System.Windows.Media.Imaging;
 namespace ValreLin.WindowsPhone71Client
 {
     /// <summary>
-    /// Sets how an OwnAdBanner is shown. OwnAdBanner.AdType is nullable, so a banner may carry
-    /// neither value, and then no text is shown.
-    /// </summary>
-    public enum AdType
-    {
-        ImageOnly,
-        ImageAndText
-    }
-
-    /// <summary>
     /// A data structure for own ads.
     /// </summary>
     public class OwnAdBanner

@@ -32,8 +32,8 @@ namespace Framework.Net {
             }
 
             // 2G ist das Letzte !
-            if(a_NicInfo.CurrentNicConfig.InternetSource == NicType.Mobile2) {
-                if(a_NicInfo.CurrentNicConfig.MobileTechnology == MobileTechnology.Gprs) {
+            if(a_NicInfo.CurrentNicConfig.InternetSource == NicType.Mobile) {
+                if(a_NicInfo.CurrentNicConfig.MobileTechnology == MobileTechnology.Mobile_2G) {
                     PageBase.ShowPopupMessage(new PopupMessageParams {
                         ShowClose = true,
                         AllowBack = true,
@@ -48,7 +48,7 @@ namespace Framework.Net {
             }
 
             // Mobile allgemein
-            if(a_NicInfo.CurrentNicConfig.InternetSource == NicType.Mobile2) {
+            if(a_NicInfo.CurrentNicConfig.InternetSource == NicType.Mobile) {
                 if(_WarnMobile) {
                     PageBase.ShowPopupMessage(new PopupMessageParams {
                         ShowClose = true,

@@ -3,9 +3,6 @@ using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;
 using System.Windows.Media.Animation;
-using Framework.Wp.Assets;
-using Common.App.Code;
-using Common.App.Resource;
 using Framework.Wp.Net;
 using NetCheck.Network;
 

@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using Common.App;
 using Framework;
-using Framework.Event;
 using Microsoft.Phone.Net.NetworkInformation;
 using App.Resource;
 

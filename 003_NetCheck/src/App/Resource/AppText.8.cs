@@ -1,7 +1,6 @@
 using System.ComponentModel;
 using System.Windows;
 
-using Framework.App;
 
 namespace App.Resource
 {

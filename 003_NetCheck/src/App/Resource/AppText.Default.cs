@@ -3,7 +3,6 @@ namespace App.Resource
     using System;
     using System.ComponentModel;
     using Common.App;
-    using Framework.Wp7.Resource;
 
     /// <summary>
     /// The App text.

@@ -1,5 +1,4 @@
 using ValreLin;
-using HttpServices;
 using System.Net;
 using System.Windows;
 using System.Windows.Controls;

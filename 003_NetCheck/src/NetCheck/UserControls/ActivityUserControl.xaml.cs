@@ -10,7 +10,6 @@ using Common.App;
 using Common.App.Base;
 using Common.App.Uc;
 using Framework.Extension;
-using Framework.Log;
 using Microsoft.Phone.Controls;
 
 namespace NetCheck.UserControls
@@ -113,12 +112,12 @@ namespace NetCheck.UserControls
         {
             var l_Log = CreateActivityLog();
             Clipboard.SetText(l_Log);
-            PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = CommonText.Instance.Notification, MessageType = MessageType.Confirm, MessageText = AppText.Instance.ActivityLogCopied, ShowHideMessage = true});
+            PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = CommonText.Instance.Notification, MessageType = MessageType.Ok, MessageText = AppText.Instance.ActivityLogCopied, ShowHideMessage = true});
         }
 
         private void SendActivityClick(object a_Sender, RoutedEventArgs a_E)
         {
-            PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = AppText.Instance.ActivitySendRequestHeader, MessageType = MessageType.Input, MessageText = AppText.Instance.ActivitySendRequestBody, Button1Text = AppText.Instance.ActivitySendRequestHeader, Button1Symbol = "\u020B", Button1SymbolFontSize = 24, Button1SymbolMargin = new Thickness(-10, 3, 0, 0), AddEmailRequester = true, AllowBack = true, ShowClose = true, OkOrConfirmOrButton1 = OkOrConfirmOrButton1EmailRequest});
+            PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = AppText.Instance.ActivitySendRequestHeader, MessageType = MessageType.Custom1, MessageText = AppText.Instance.ActivitySendRequestBody, Button1Text = AppText.Instance.ActivitySendRequestHeader, Button1Symbol = "\u020B", Button1SymbolFontSize = 24, Button1SymbolMargin = new Thickness(-10, 3, 0, 0), AddEmailRequester = true, AllowBack = true, ShowClose = true, OkOrConfirmOrButton1 = OkOrConfirmOrButton1EmailRequest});
         }
 
         private void OkOrConfirmOrButton1EmailRequest(PopupMessageParams a_PopupMessageParams)
@@ -160,11 +159,11 @@ namespace NetCheck.UserControls
                 {
                     // Success and failure differ only in the message text and the ShowHideMessage
                     // flag.
-                    PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = CommonText.Instance.Notification, MessageType = MessageType.Confirm, MessageText = AppText.Instance.ActivityEmailedOk, ShowHideMessage = true});
+                    PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = CommonText.Instance.Notification, MessageType = MessageType.Ok, MessageText = AppText.Instance.ActivityEmailedOk, ShowHideMessage = true});
                 }
                 else
                 {
-                    PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = CommonText.Instance.Notification, MessageType = MessageType.Confirm, MessageText = AppText.Instance.ActivityEmailedFailed, ShowHideMessage = false});
+                    PageBase.ShowPopupMessage(new PopupMessageParams {HeaderText = CommonText.Instance.Notification, MessageType = MessageType.Ok, MessageText = AppText.Instance.ActivityEmailedFailed, ShowHideMessage = false});
                 }
             }
         }

@@ -1,4 +1,3 @@
-using Common.App.Resource;
 using Framework.Wp.Net;
 using System.Windows;
 using System.Windows.Controls;

@@ -5,7 +5,6 @@ using System.Windows.Media;
 using Common.App;
 using Common.App.Base;
 using Common.App.Uc;
-using Framework.Chart;
 using Framework.Extension;
 using Microsoft.Phone.Controls;
 using Microsoft.Phone.Shell;

@@ -103,7 +103,7 @@ namespace NetCheck.UserControls
             _LogItemUserControlToDelete = a_LogItemUserControl;
             var confirmed = PageBase.ShowPopupMessage(new PopupMessageParams()
             {
-                MessageType = MessageType.Confirm,
+                MessageType = MessageType.ConfirmCancel,
                 MessageText = global::App.Resource.AppText.Instance.LogConfirmDeleteItem,
                 HeaderText = CommonText.Instance.ConfirmPlease,
                 OkOrConfirmOrButton1 = OkOrConfirmOrButton1,
@@ -309,7 +309,7 @@ namespace NetCheck.UserControls
             PageBase.ShowPopupMessage(new PopupMessageParams()
                     {
                         HeaderText = CommonText.Instance.ConfirmPlease,
-                        MessageType = MessageType.Confirm,
+                        MessageType = MessageType.ConfirmCancel,
                         MessageText = global::App.Resource.AppText.Instance.LogConfirmDeleteAll,
                         OkOrConfirmOrButton1 = OkOrConfirmOrButtonDeleteAll,
                         ShowHideMessage = false
@@ -337,7 +337,7 @@ namespace NetCheck.UserControls
             PageBase.ShowPopupMessage(new PopupMessageParams()
                 {
                     HeaderText = CommonText.Instance.Notification,
-                    MessageType = MessageType.Information,
+                    MessageType = MessageType.Ok,
                     MessageText = global::App.Resource.AppText.Instance.LogMessageCopied,
                     ShowHideMessage = true
                 });
@@ -348,7 +348,7 @@ namespace NetCheck.UserControls
             PageBase.ShowPopupMessage(new PopupMessageParams()
                                       {
                                           HeaderText = global::App.Resource.AppText.Instance.LogSendRequestHeader,
-                                          MessageType = MessageType.MessageConfirmButton,
+                                          MessageType = MessageType.Custom1,
                                           MessageText = global::App.Resource.AppText.Instance.LogSendRequestBody,
                                           Button1Text = global::App.Resource.AppText.Instance.LogButtonEmail,
                                           Button1Symbol = "ȋ",
@@ -403,7 +403,7 @@ namespace NetCheck.UserControls
                 PageBase.ShowPopupMessage(new PopupMessageParams()
                 {
                     HeaderText = CommonText.Instance.Notification,
-                    MessageType = MessageType.Information,
+                    MessageType = MessageType.Ok,
                     MessageText = global::App.Resource.AppText.Instance.LogMessageEmailedOk,
                     ShowHideMessage = true
                 });
@@ -413,7 +413,7 @@ namespace NetCheck.UserControls
             PageBase.ShowPopupMessage(new PopupMessageParams()
             {
                 HeaderText = CommonText.Instance.Notification,
-                MessageType = MessageType.Information,
+                MessageType = MessageType.Ok,
                 MessageText = global::App.Resource.AppText.Instance.LogMessageEmailedFailed,
                 ShowHideMessage = false
             });

@@ -1,7 +1,3 @@
-using Common.App.Resource;
-using Common.App.Structs;
-using HttpServices;
-using Framework.Wp.Speech;
 using System.Windows;
 using System.Windows.Controls;
 using System.Windows.Ink;

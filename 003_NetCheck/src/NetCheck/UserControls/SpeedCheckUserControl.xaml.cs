@@ -28,7 +28,7 @@ namespace NetCheck.UserControls
 
         /// <summary>
         /// Full-scale value of the graph in kilobits or kilobytes per second as passed in;
-        /// DrawIntoGraph divides measured KB/sec by it. NicType.None and Usb fix it at 10000.
+        /// DrawIntoGraph divides measured KB/sec by it. NicType.Unknown and Ethernet fix it at 10000.
         /// </summary>
         private long _MaxKbPerSec;
         private long _SampleNumber;
@@ -77,15 +77,15 @@ namespace NetCheck.UserControls
             ResetDrawArea();
             ButtonLog.IsEnabled = false;
             // For each connection kind, ProgressCount times BarWidth stays just under the 460
-            // pixel graph width: 44*10=440, 113*4=452, 230*2=460, 460*1=460. Changing one value
+            // pixel graph width: 44*10=440, 230*2=460, 460*1=460. Changing one value
             // without the other makes bars run past the frame or end early.
             _TestConditions = new List<TestCondition>()
             {
-                new TestCondition(){NicType = NicType.Mobile, MobileTechnology = MobileTechnology.Gprs, ProgressCount = 44, BarWidth = 10, UploadBlockSize = 8 * 1024},
-                new TestCondition(){NicType = NicType.Mobile, MobileTechnology = MobileTechnology.Edge, ProgressCount = 113, BarWidth = 4, UploadBlockSize = 64 * 1024},
-                new TestCondition(){NicType = NicType.Mobile, MobileTechnology = MobileTechnology.ThreeGOrBetter, ProgressCount = 230, BarWidth = 2, UploadBlockSize = 128 * 1024},
-                new TestCondition(){NicType = NicType.Usb, MobileTechnology = MobileTechnology.None, ProgressCount = 230, BarWidth = 2, UploadBlockSize = 128 * 1024},
-                new TestCondition(){NicType = NicType.Wlan, MobileTechnology = MobileTechnology.None, ProgressCount = 460, BarWidth = 1, UploadBlockSize = 128 * 1024},
+                new TestCondition(){NicType = NicType.Mobile, MobileTechnology = MobileTechnology.Mobile_2G, ProgressCount = 44, BarWidth = 10, UploadBlockSize = 8 * 1024},
+                new TestCondition(){NicType = NicType.Mobile, MobileTechnology = MobileTechnology.Mobile_3G, ProgressCount = 230, BarWidth = 2, UploadBlockSize = 128 * 1024},
+                new TestCondition(){NicType = NicType.Mobile, MobileTechnology = MobileTechnology.Mobile_4G, ProgressCount = 230, BarWidth = 2, UploadBlockSize = 128 * 1024},
+                new TestCondition(){NicType = NicType.Ethernet, MobileTechnology = MobileTechnology.Unknown, ProgressCount = 230, BarWidth = 2, UploadBlockSize = 128 * 1024},
+                new TestCondition(){NicType = NicType.Wireless, MobileTechnology = MobileTechnology.Unknown, ProgressCount = 460, BarWidth = 1, UploadBlockSize = 128 * 1024},
             };
 
             // Labels are only set through this handler, so the control shows no localized text
@@ -217,7 +217,7 @@ namespace NetCheck.UserControls
             {
                 PageBase.ShowPopupMessage(new PopupMessageParams
                 {
-                    MessageType = MessageType.Information,
+                    MessageType = MessageType.Ok,
                     ShowHideMessage = true,
                     HideMessageDefault = false,
                     HeaderText = AppText.Instance.SpeedNetworkChangeHeader,
@@ -241,7 +241,7 @@ namespace NetCheck.UserControls
 
             switch (a_NicType)
             {
-                case NicType.None:
+                case NicType.Unknown:
                 {
                     TextBlockCurSpeed.Text = string.Empty;
                     TextBlockMaxSpeed.Text = AppText.Instance.SpeedNoInternet;
@@ -250,16 +250,16 @@ namespace NetCheck.UserControls
                     // No connection still sets a nonzero scale and a test condition, so
                     // DrawIntoGraph never divides by zero if a later report arrives.
                     _MaxKbPerSec = 10000;
-                    SetTestCondition(NicType.Usb, MobileTechnology.None);
+                    SetTestCondition(NicType.Ethernet, MobileTechnology.Unknown);
                     break;
                 } //Case
-                case NicType.Usb:
+                case NicType.Ethernet:
                 {
                     ImageUsb.Visibility = Visibility.Visible;
                     TextBlockCurSpeed.Text = string.Empty;
                     TextBlockMaxSpeed.Text = "USB";
                     _MaxKbPerSec = 10000;
-                    SetTestCondition(NicType.Usb, MobileTechnology.None);
+                    SetTestCondition(NicType.Ethernet, MobileTechnology.Unknown);
                     break;
                 } //Case
                 case NicType.Mobile:
@@ -273,14 +273,14 @@ namespace NetCheck.UserControls
                     SetTestCondition(NicType.Mobile, a_MobileTechnology);                    
                     break;
                 } //Case
-                case NicType.Wlan:
+                case NicType.Wireless:
                 {
                     ImageWifi.Visibility = Visibility.Visible;
                     TextBlockCurSpeed.Text = string.Empty;
                     TextBlockMaxSpeed.Text = Bandwith2String(a_BandwidthInKb);
                     _MaxKbPerSec = a_BandwidthInKb;
                     _UploadBlockSize = 128 * 1024;
-                    SetTestCondition(NicType.Wlan, MobileTechnology.None);   
+                    SetTestCondition(NicType.Wireless, MobileTechnology.Unknown);   
                     break;
                 } //Case
             } //Switch
@@ -346,7 +346,7 @@ namespace NetCheck.UserControls
                 // otherwise the start relies on the OK callback passed in.
                 var r = PageBase.ShowPopupMessage(new PopupMessageParams
                 {
-                    MessageType = MessageType.Information,
+                    MessageType = MessageType.Ok,
                     HideMessageDefault = false,
                     ShowHideMessage = true,
                     HeaderText = CommonText.Instance.Warning,
@@ -421,7 +421,7 @@ namespace NetCheck.UserControls
             {
                 PageBase.ShowPopupMessage(new PopupMessageParams
                 {
-                    MessageType = MessageType.Information,
+                    MessageType = MessageType.Ok,
                     HideMessageDefault = false,
                     ShowHideMessage = true,
                     HeaderText = CommonText.Instance.Notice,
@@ -555,7 +555,7 @@ namespace NetCheck.UserControls
 
             PageBase.ShowPopupMessage(new PopupMessageParams
             {
-                MessageType = MessageType.Information,
+                MessageType = MessageType.Ok,
                 ShowHideMessage = true,
                 HideMessageDefault = false,
                 HeaderText = AppText.Instance.SpeedNetworkBrokenHeader,

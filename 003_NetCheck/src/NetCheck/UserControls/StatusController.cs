@@ -64,23 +64,23 @@ namespace NetCheck.UserControls
 		{
 			switch (a_NicConfig.InternetSource) 
 			{
-				case NicType.None:
+				case NicType.Unknown:
 					_StatusViewModel.NetworkSource = NetworkSource.NotConnected;
 					_StatusViewModel.NetworkStatus = NetworkStatus.NotConnected;
 					ClearDataIfNotConnectedOrRefreshed();
 					break;
 				case NicType.Mobile:
-					// Mobile technologies other than GPRS, UMTS and LTE leave NetworkSource at its
+					// Mobile technologies other than 2G, 3G and 4G leave NetworkSource at its
 					// previous value.
 					switch(a_NicConfig.MobileTechnology)
 					{
-                        case MobileTechnology.GPRS:
+                        case MobileTechnology.Mobile_2G:
                             _StatusViewModel.NetworkSource = NetworkSource.Mobile_2G;
                             break;
-                        case MobileTechnology.UMTS:
+                        case MobileTechnology.Mobile_3G:
                             _StatusViewModel.NetworkSource = NetworkSource.Mobile_3G;
                             break;
-                        case MobileTechnology.LTE:
+                        case MobileTechnology.Mobile_4G:
                             _StatusViewModel.NetworkSource = NetworkSource.Mobile_4G;
                             break;
 					}
@@ -190,14 +190,14 @@ namespace NetCheck.UserControls
         {
             var retVal = String.Empty;
 
-            if (a_NicConfig.MobileTechnology == MobileTechnology.GPRS)
+            if (a_NicConfig.MobileTechnology == MobileTechnology.Mobile_2G)
                 retVal += "2G ";
-            if (a_NicConfig.MobileTechnology == MobileTechnology.UMTS)
+            if (a_NicConfig.MobileTechnology == MobileTechnology.Mobile_3G)
                 retVal += "3G ";
-            if (a_NicConfig.MobileTechnology == MobileTechnology.LTE)
+            if (a_NicConfig.MobileTechnology == MobileTechnology.Mobile_4G)
                 retVal += "4G ";
            
-            if (a_NicConfig.MobileSubType != MobileSubType.MobileUmts)
+            if (a_NicConfig.MobileSubType != MobileSubType.Cellular_3G)
             {
                 retVal += MobileTypeToString(a_NicConfig.MobileSubType) + " ";
             }
@@ -213,23 +213,23 @@ namespace NetCheck.UserControls
         {
             switch (a_MobileSubType)
             {
-                case MobileSubType.MobileUmts:
+                case MobileSubType.Cellular_3G:
                     return "3G";
-                case MobileSubType.Rtt:
+                case MobileSubType.Cellular_1XRTT:
                     return "RTT";
-                case MobileSubType.Edge:
+                case MobileSubType.Cellular_EDGE:
                     return "EDGE";
-                case MobileSubType.Evdo:
+                case MobileSubType.Cellular_EVDO:
                     return "EVDO";
-                case MobileSubType.Evdv:
+                case MobileSubType.Cellular_EVDV:
                     return "EVDV";
-                case MobileSubType.Gprs:
+                case MobileSubType.Cellular_GPRS:
                     return "GPRS";
-                case MobileSubType.Hsdpa:
+                case MobileSubType.Cellular_HSPA:
                     return "HSDPA/HSUPA";
-                case MobileSubType.Lte:
+                case MobileSubType.Cellular_LTE:
                     return "LTE";
-                case MobileSubType.EHrpd:
+                case MobileSubType.Cellular_EHRPD:
                     return "EHRPD";
                 // Unknown subtypes give an empty name, which still adds a lone space in
                 // GetMobileSpeedInfoString.

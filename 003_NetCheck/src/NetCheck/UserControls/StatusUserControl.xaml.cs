@@ -12,15 +12,12 @@ using AppNetworkInterface = Microsoft.Phone.Net.NetworkInformation.NetworkInterf
 using Common.App;
 using Common.App.Base;
 using Common.App.Uc;
-using Common.App.Nmc;
 using Framework.Extension;
 using Framework.Internet;
 using Framework.Wp;
-using Framework.Wp.Extension;
 using Framework.Wp.Net;
 using Microsoft.Phone.Tasks;
 using Color = System.Windows.Media.Color;
-using NetCheck.WP;
 
 namespace NetCheck.UserControls
 {
@@ -142,7 +139,7 @@ namespace NetCheck.UserControls
 
       // While a check runs, the checking grid is shown and every action button is disabled so no
       // rescan, log or speed test starts in the middle of a check.
-      if (this._StatusViewModel.WorkStatus == WorkStatus.Work)
+      if (this._StatusViewModel.WorkStatus == WorkStatus.Checking)
       {
         this.GridChecking.Visibility = Visibility.Visible;
         this.ButtonRescan.IsEnabled = false;
@@ -212,17 +209,17 @@ namespace NetCheck.UserControls
 
       if (this._StatusViewModel.MobileAvailable)
       {
-        if (this._StatusViewModel.MobileTechnology == MobileTechnology.GSM_2G)
+        if (this._StatusViewModel.MobileTechnology == MobileTechnology.Mobile_2G)
         {
           this.Block2G.Visibility = Visibility.Visible;
         }
 
-        if (this._StatusViewModel.MobileTechnology == MobileTechnology.GSM_3G)
+        if (this._StatusViewModel.MobileTechnology == MobileTechnology.Mobile_3G)
         {
           this.Block2G.Visibility = Visibility.Visible;
           this.Block3G.Visibility = Visibility.Visible;
         }
-        if (this._StatusViewModel.MobileTechnology == MobileTechnology.GSM_4G)
+        if (this._StatusViewModel.MobileTechnology == MobileTechnology.Mobile_4G)
         {
           this.Block2G.Visibility = Visibility.Visible;
           this.Block3G.Visibility = Visibility.Visible;
@@ -275,7 +272,7 @@ namespace NetCheck.UserControls
       this.PathHttpsAvailable.Visibility = Visibility.Collapsed;
 
       if (this._StatusViewModel.NetworkStatus == NetworkStatus.NotConnected ||
-          this._StatusViewModel.NetworkSource == NetworkSource.NoNetwork)
+          this._StatusViewModel.NetworkSource == NetworkSource.NotConnected)
       {
         return;
       }
@@ -404,7 +401,7 @@ namespace NetCheck.UserControls
         // Mobile bandwidth is the default. It is replaced by the wireless bandwidth only when
         // Wi‑Fi is the new source.
         int lBandwidth = this._StatusController.NicInfo.CurrentNicConfig.MobileBandwidthInKiloBit;
-        if (a_NicType == NicType.Wifi)
+        if (a_NicType == NicType.Wireless)
         {
           lBandwidth = this._StatusController.NicInfo.CurrentNicConfig.WirelessBandwidthInKiloBit;
         }
@@ -429,7 +426,7 @@ namespace NetCheck.UserControls
       // type throws InvalidCastException here.
       switch (a_NicConfigProperty)
       {
-        case NicConfigProperty.MobileConnected:
+        case NicConfigProperty.MobileAvailable:
           if ((Boolean)a_NewValue)
           {
             this.ReportActivity(AppText.Instance.StatusLogMobileConnected);
@@ -439,7 +436,7 @@ namespace NetCheck.UserControls
             this.ReportActivity(AppText.Instance.StatusLogMobileLost);
           }
           break;
-        case NicConfigProperty.MobileBandwidth:
+        case NicConfigProperty.MobileBandwidthInKiloBit:
           // A bandwidth of zero or less is not logged.
           int lMobileSpeed = (int) a_NewValue;
           if (lMobileSpeed > 0)
@@ -448,7 +445,7 @@ namespace NetCheck.UserControls
           }
 
           break;
-        case NicConfigProperty.MobileInterface:
+        case NicConfigProperty.MobileInterfaceName:
           // These cases read the value with "as string", so a null, empty or non-string value is
           // skipped silently.
           string lMobileDescription = a_NewValue as string;
@@ -474,25 +471,25 @@ namespace NetCheck.UserControls
           }
 
           break;
-        case NicConfigProperty.MobileDetails:
+        case NicConfigProperty.MobileTechnology:
           MobileTechnology lMobileTechnology = (MobileTechnology) a_NewValue;
           // Technologies other than these four values produce no log line.
-          if (lMobileTechnology == MobileTechnology.GSM_2G)
+          if (lMobileTechnology == MobileTechnology.Mobile_2G)
           {
             this.ReportActivity(AppText.Instance.StatusLogMobileTech + "2G");
           }
 
-          if (lMobileTechnology == MobileTechnology.GSM_3G)
+          if (lMobileTechnology == MobileTechnology.Mobile_3G)
           {
             this.ReportActivity(AppText.Instance.StatusLogMobileTech + "3G");
           }
 
-          if (lMobileTechnology == MobileTechnology.GSM_4G)
+          if (lMobileTechnology == MobileTechnology.Mobile_4G)
           {
             this.ReportActivity(AppText.Instance.StatusLogMobileTech + "4G");
           }
 
-          if (lMobileTechnology == MobileTechnology.None)
+          if (lMobileTechnology == MobileTechnology.Unknown)
           {
             this.ReportActivity(AppText.Instance.StatusLogMobileNo);
           }
@@ -502,9 +499,9 @@ namespace NetCheck.UserControls
           MobileSubType lMobileSubType = (MobileSubType) a_NewValue;
           this.ReportActivity(AppText.Instance.StatusLogMobileType + this.MobileTypeToString(lMobileSubType));
           break;
-        case NicConfigProperty.InternetAvailable:
+        case NicConfigProperty.InternetSource:
           NicType lNicType = (NicType) a_NewValue;
-          if (lNicType == NicType.None)
+          if (lNicType == NicType.Unknown)
           {
             this.ReportActivity(AppText.Instance.StatusLogNoInternet);
           }
@@ -519,16 +516,16 @@ namespace NetCheck.UserControls
             this.ReportActivity(AppText.Instance.StatusLogInternetVia + lMobileString + "!");
           }
 
-          if (lNicType == NicType.Wifi)
+          if (lNicType == NicType.Wireless)
           {
             this.ReportActivity(AppText.Instance.StatusLogInternetViaWifi);
           }
-          if (lNicType == NicType.Usb)
+          if (lNicType == NicType.Ethernet)
           {
             this.ReportActivity(AppText.Instance.StatusLogInternetViaZune);
           }
           break;
-        case NicConfigProperty.PcConnected:
+        case NicConfigProperty.EthernetAvailable:
           if ((Boolean)a_NewValue)
           {
             this.ReportActivity(AppText.Instance.StatusLogPcConnect);
@@ -539,7 +536,7 @@ namespace NetCheck.UserControls
             this.ReportActivity(AppText.Instance.StatusLogPcDisconnect);
           }
           break;
-        case NicConfigProperty.WifiAvailable:
+        case NicConfigProperty.WirelessAvailable:
 
           if ((Boolean)a_NewValue)
           {
@@ -551,7 +548,7 @@ namespace NetCheck.UserControls
             this.ReportActivity(AppText.Instance.StatusLogWifiDisconnect);
           }
           break;
-        case NicConfigProperty.WifiBandwidth:
+        case NicConfigProperty.WirelessBandwidthInKiloBit:
           // Wi‑Fi bandwidth arrives in kbit and is logged in whole mbit by integer division. For
           // example, 54000 becomes "54 mbit", and anything below 1000 becomes "0 mbit".
           int lWirlessSpeed = (int)a_NewValue;
@@ -560,7 +557,7 @@ namespace NetCheck.UserControls
             this.ReportActivity(AppText.Instance.StatusLogWifiSpeed + (lWirlessSpeed / 1000) + " mbit");
           }
           break;
-        case NicConfigProperty.WifiNetwork:
+        case NicConfigProperty.WirelessInterfaceName:
           string lInternetInterface = a_NewValue as string;
           if (!string.IsNullOrEmpty(lInternetInterface))
           {
@@ -619,39 +616,39 @@ namespace NetCheck.UserControls
     {
       switch (a_MobileSubType)
       {
-        case MobileSubType.UMTS_3G:
+        case MobileSubType.Cellular_3G:
           {
             return "3G";
           }
-        case MobileSubType.CdmaOneRtt:
+        case MobileSubType.Cellular_1XRTT:
           {
             return "RTT";
           }
-        case MobileSubType.Edge:
+        case MobileSubType.Cellular_EDGE:
           {
             return "EDGE";
           }
-        case MobileSubType.EVDO:
+        case MobileSubType.Cellular_EVDO:
           {
             return "EVDO";
           }
-        case MobileSubType.EVDV:
+        case MobileSubType.Cellular_EVDV:
           {
             return "EVDV";
           }
-        case MobileSubType.GPRS:
+        case MobileSubType.Cellular_GPRS:
           {
             return "GPRS";
           }
-        case MobileSubType.HSPA:
+        case MobileSubType.Cellular_HSPA:
           {
             return "HSDPA/HSUPA";
           }
-        case MobileSubType.LTE:
+        case MobileSubType.Cellular_LTE:
           {
             return "LTE";
           }
-        case MobileSubType.eHRPD:
+        case MobileSubType.Cellular_EHRPD:
           {
             return "EHRPD";
           }
@@ -784,7 +781,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                   {
-                                    MessageType = MessageType.YesNo,
+                                    MessageType = MessageType.ConfirmCancel,
                                     HeaderText = AppText.Instance.StatusNoHttpHelTitle,
                                     MessageText = AppText.Instance.StatusNoHttpHelpMessage,
                                     OkOrConfirmOrButton1 = this.OkOrConfirmOrButton1
@@ -834,7 +831,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                                            {
-                                                             MessageType = MessageType.MessageClose,
+                                                             MessageType = MessageType.Close,
                                                              HeaderText = AppText.Instance.EthernetTapWp7Head,
                                                              MessageText = AppText.Instance.EthernetTapWp7Message,
                                                              AllowBack = true,
@@ -847,7 +844,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                    {
-                                     MessageType = MessageType.MessageClose,
+                                     MessageType = MessageType.Close,
                                      HeaderText = AppText.Instance.OwnIpHead,
                                      MessageText = AppText.Instance.OwnIpMessage,
                                      AllowBack = true,
@@ -860,7 +857,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                                            {
-                                                             MessageType = MessageType.MessageClose,
+                                                             MessageType = MessageType.Close,
                                                              HeaderText = AppText.Instance.DnsHead,
                                                              MessageText = AppText.Instance.DnsMessage,
                                                              AllowBack = true,
@@ -873,7 +870,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                                            {
-                                                             MessageType = MessageType.MessageClose,
+                                                             MessageType = MessageType.Close,
                                                              HeaderText = AppText.Instance.HttpHead,
                                                              MessageText = AppText.Instance.HttpMessage,
                                                              AllowBack = true,
@@ -886,7 +883,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                                            {
-                                                             MessageType = MessageType.MessageClose,
+                                                             MessageType = MessageType.Close,
                                                              HeaderText = AppText.Instance.HttpsHead,
                                                              MessageText = AppText.Instance.HttpsMessage,
                                                              AllowBack = true,
@@ -899,7 +896,7 @@ namespace NetCheck.UserControls
     {
       PageBase.ShowPopupMessage(new PopupMessageParams
                                   {
-                                    MessageType = MessageType.MessageClose,
+                                    MessageType = MessageType.Close,
                                     HeaderText = AppText.Instance.StatusNoHttpsHelpTitle,
                                     MessageText = AppText.Instance.StatusNoHttpsHelpMessage,
                                   });

@@ -6,7 +6,7 @@ namespace Framework.Wp.Net
   /// Snapshot of the network interface state. CopyAndReportChange updates it field by field from a
   /// newer snapshot.
   /// </summary>
-  internal class NicConfig
+  public class NicConfig
   {
     /// <summary>
     /// Readonly and built once, so EthernetInterfaceNames is never null and keeps the same list

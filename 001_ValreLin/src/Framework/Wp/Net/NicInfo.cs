@@ -7,7 +7,7 @@ using Microsoft.Phone.Net.NetworkInformation;
 // ReSharper disable CheckNamespace
 namespace Framework.Wp.Net
 {
-    internal partial class NicInfo
+    public partial class NicInfo
     {
         public event NicConfigChanged OnNicConfigChanged;
         public event InternetSourceChanged OnInternetSourceChanged;
@@ -33,7 +33,7 @@ namespace Framework.Wp.Net
         public NicConfig CurrentNicConfig { get { return _NicConfigCurrent; } }
     }
 
-    internal partial class NicInfo
+    public partial class NicInfo
     {
         public NicInfo()
         {
@@ -153,7 +153,7 @@ namespace Framework.Wp.Net
         }
     }
 
-    internal partial class NicInfo
+    public partial class NicInfo
     {
         private NicConfig _NicConfigCurrent;
         private Thread _CheckThread;

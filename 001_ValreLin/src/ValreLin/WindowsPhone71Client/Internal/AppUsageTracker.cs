@@ -3,7 +3,6 @@ using System.IO.IsolatedStorage;
 using System.Threading;
 using System.Windows;
 using ValreLin.MessageObjects;
-using Framework.Serialize.Core;
 using Framework.Wp;
 using Microsoft.Phone.Shell;
 
