@@ -80,8 +80,10 @@ namespace Common.App.Uc
 		{
 			InitializeComponent();
 
-			// Button captions and the trial text are set only when this event fires.
+			// Button captions and the trial text are set by this handler, once now and on each
+			// language change.
 			CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+			CommonTextOnOnLanguageChange(string.Empty);
 
 			// Manifest and app info are read only at run time, so the designer shows the bare
 			// layout.

@@ -14,9 +14,9 @@ namespace Common.App.Uc
         {
             InitializeComponent();
 
-            // The labels are filled only when the language changes; until then they keep their
-            // XAML values.
+            // The labels are filled once now and again on each language change.
             CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+            CommonTextOnOnLanguageChange(string.Empty);
         }
 
         private void CommonTextOnOnLanguageChange( string a_Language)

@@ -204,6 +204,7 @@ namespace Common.App.Uc
         {
             InitializeComponent();
             CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+            CommonTextOnOnLanguageChange(string.Empty);
             // Queuing through the thread pool and then back to the dispatcher runs InitSettings
             // after construction, so flags set after the constructor are already in place.
             ThreadPool.QueueUserWorkItem(o =>

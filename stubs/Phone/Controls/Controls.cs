@@ -211,7 +211,6 @@ namespace System.Windows.Controls
         public FontFamily FontFamily { get; set; }
         public double FontSize { get; set; }
         public FontWeight FontWeight { get; set; }
-        public FontStyle FontStyle { get; set; }
         public Brush Foreground { get; set; }
         public TextAlignment TextAlignment { get; set; }
         public TextWrapping TextWrapping { get; set; }
@@ -318,6 +317,17 @@ namespace System.Windows.Controls
                 if (value != null) foreach (object o in value.Cast<object>().ToList()) Items.Add(o);
                 OnItemsSourceChanged();
             }
+        }
+
+        /// <summary>Stand-in: the text an item shows: its ItemTemplate's first {Binding Path} read from the item,
+        /// else DisplayMemberPath, else the item's ToString() (empty for elements).</summary>
+        public string GetItemText(object item)
+        {
+            if (item == null) return string.Empty;
+            string path = ItemTemplate != null ? ItemTemplate.FirstBindingPath : DisplayMemberPath;
+            System.Reflection.PropertyInfo pi = string.IsNullOrEmpty(path) ? null : item.GetType().GetProperty(path);
+            if (pi != null) return System.Convert.ToString(pi.GetValue(item)) ?? string.Empty;
+            return item is UIElement ? string.Empty : item.ToString();
         }
 
         internal void ItemsChangedInternal() { OnItemsChanged(); }

@@ -97,6 +97,12 @@ namespace Microsoft.Phone.Controls
         public event EventHandler<ObscuredEventArgs> Obscured;
         public event EventHandler Unobscured;
 
+        /// <summary>The app's frame registers with the phone, which navigates it to the start page.</summary>
+        public PhoneApplicationFrame() { Created = this; }
+
+        /// <summary>The frame the app created last (stand-in API for the shell).</summary>
+        public static PhoneApplicationFrame Created { get; private set; }
+
         // ---- stand-in API for the shell ----
 
         /// <summary>The lock screen comes on (or a call covers the app).</summary>

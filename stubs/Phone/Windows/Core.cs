@@ -3,6 +3,7 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Interop;
 using System.Windows.Media;
 using System.Windows.Threading;
@@ -252,7 +253,6 @@ namespace System.Windows
     public enum VerticalAlignment { Top, Center, Bottom, Stretch }
     public enum TextAlignment { Center, Left, Right, Justify }
     public enum TextWrapping { Wrap = 2, NoWrap = 1 }
-    public enum FontStyle { Normal, Oblique, Italic }
 
     public struct Thickness : IEquatable<Thickness>
     {
@@ -283,13 +283,6 @@ namespace System.Windows
         public double X { get; set; }
         public double Y { get; set; }
         public override string ToString() { return string.Format(CultureInfo.InvariantCulture, "{0},{1}", X, Y); }
-    }
-
-    public struct Size
-    {
-        public Size(double width, double height) : this() { Width = width; Height = height; }
-        public double Width { get; set; }
-        public double Height { get; set; }
     }
 
     public struct FontWeight
@@ -378,5 +371,18 @@ namespace System.Windows
         internal System.Xml.Linq.XElement Xaml { get; set; }
         internal object Component { get; set; }
         public DependencyObject LoadContent() { return Xaml == null ? null : XamlLoader.LoadTemplate(this); }
+
+        internal string FirstBindingPath
+        {
+            get
+            {
+                string b = Xaml == null ? null : Xaml.Descendants().SelectMany(e => e.Attributes()).Select(a => a.Value.Trim())
+                    .FirstOrDefault(v => v.StartsWith("{Binding", StringComparison.Ordinal));
+                if (b == null) return null;
+                b = b.Substring(8).TrimEnd('}').Trim();
+                if (b.StartsWith("Path=", StringComparison.Ordinal)) b = b.Substring(5);
+                return b.Split(',')[0].Trim();
+            }
+        }
     }
 }

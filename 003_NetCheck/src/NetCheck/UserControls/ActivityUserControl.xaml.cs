@@ -32,6 +32,7 @@ namespace NetCheck.UserControls
         {
             InitializeComponent();
             CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+            CommonTextOnOnLanguageChange(string.Empty);
             this.StackPanelButtons.Visibility = Visibility.Visible;
         }
 

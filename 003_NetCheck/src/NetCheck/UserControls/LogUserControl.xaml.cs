@@ -65,6 +65,7 @@ namespace NetCheck.UserControls
             ThreadPool.QueueUserWorkItem(o => this.LoadLogAsync());
             this.ButtonDeleteLog.IsEnabled = this.ButtonSendLog.IsEnabled = this.ButtonCopyLog.IsEnabled = false;
             global::Common.App.CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+            CommonTextOnOnLanguageChange(string.Empty);
         }
 
         #endregion constructor

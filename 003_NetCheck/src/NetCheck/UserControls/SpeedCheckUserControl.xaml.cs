@@ -88,9 +88,9 @@ namespace NetCheck.UserControls
                 new TestCondition(){NicType = NicType.Wireless, MobileTechnology = MobileTechnology.Unknown, ProgressCount = 460, BarWidth = 1, UploadBlockSize = 128 * 1024},
             };
 
-            // Labels are only set through this handler, so the control shows no localized text
-            // until a language change event fires.
+            // Labels are set through this handler, once now and on each language change.
             Common.App.CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+            CommonTextOnOnLanguageChange(string.Empty);
         }
         private List<TestCondition> _TestConditions;
 

@@ -1,0 +1,42 @@
+using System.IO;
+using System.Linq;
+using System.Xml.Linq;
+using Xunit;
+
+namespace NetCheck.Tests
+{
+    public class LaunchTests
+    {
+        private static string Stored(string a_Storage, string a_Key)
+        {
+            return XDocument.Load(Path.Combine(a_Storage, "ApplicationSettings.xml")).Descendants("Setting")
+                .Single(e => (string)e.Attribute("Key") == a_Key).Value;
+        }
+
+        [Fact]
+        public void LaunchesToMainPageSwitchesPivotAndKeepsCountsAcrossStarts()
+        {
+            var l_Storage = PhoneShellRun.NewStorage();
+            var l_Output = PhoneShellRun.Run(l_Storage,
+                "select PivotMain PivotItemAbout", "tap RoundButtonRateApp", "tap RoundButtonDownloadOtherApps", "back");
+
+            var l_First = l_Output.Substring(0, l_Output.IndexOf("> select"));
+            Assert.Contains("PivotMain: NetCheck", l_First);
+            Assert.Contains("StatusControl", l_First);
+            Assert.DoesNotContain("PivotItemAbout", l_First);
+
+            var l_About = l_Output.Substring(l_Output.IndexOf("> select"));
+            Assert.Contains("TextBlockAppNameAndVersion: NetCheck V1.0", l_About);
+            Assert.Contains("TextBlockOuter: Rate App", l_About);
+            Assert.DoesNotContain("StatusControl", l_About);
+            Assert.Contains("[task] MarketplaceReviewTask", l_Output);
+            Assert.Contains("[task] MarketplaceSearchTask", l_Output);
+            Assert.EndsWith("[shell] closed", l_Output.Trim());
+            Assert.Equal("1", Stored(l_Storage, "LaunchCount"));
+
+            PhoneShellRun.Run(l_Storage, "quit");
+            Assert.Equal("2", Stored(l_Storage, "LaunchCount"));
+            Assert.NotEqual("PT0S", Stored(l_Storage, "ActiveTimer"));
+        }
+    }
+}
