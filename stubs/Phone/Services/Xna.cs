@@ -1,8 +1,7 @@
 // Stand-in of the phone platform (Windows Phone 7.1): the XNA pieces a Silverlight phone app uses
 // (Microsoft.Xna.Framework), and System.ComponentModel.DesignerProperties.
 using System;
-using System.Threading;
-using PhoneStandIn;
+using System.Windows.Threading;
 
 namespace Microsoft.Xna.Framework
 {
@@ -14,47 +13,30 @@ namespace Microsoft.Xna.Framework
 
     public sealed class GameTimerEventArgs : EventArgs { }
 
-    /// <summary>Raises Update on the UI thread every UpdateInterval; the next interval starts after an Update has run.</summary>
+    /// <summary>Raises Update on the UI thread every UpdateInterval, through a DispatcherTimer.</summary>
     public sealed class GameTimer : IDisposable
     {
-        private Timer _Timer;
-        private int _Generation;
-        private bool _Running;
+        private readonly DispatcherTimer _Timer = new DispatcherTimer();
 
-        public GameTimer() { UpdateInterval = TimeSpan.FromTicks(333333); }
+        public GameTimer()
+        {
+            UpdateInterval = TimeSpan.FromTicks(333333);
+            _Timer.Tick += (sender, e) =>
+            {
+                EventHandler<GameTimerEventArgs> h = Update;
+                if (h != null) h(this, new GameTimerEventArgs());
+            };
+        }
 
-        public TimeSpan UpdateInterval { get; set; }
+        public TimeSpan UpdateInterval { get { return _Timer.Interval; } set { _Timer.Interval = value; } }
 
         public event EventHandler<GameTimerEventArgs> Update;
 
-        public void Start()
-        {
-            Stop();
-            _Running = true;
-            Schedule(++_Generation);
-        }
+        public void Start() { _Timer.Start(); }
 
-        public void Stop()
-        {
-            _Running = false;
-            _Generation++;
-            if (_Timer != null) { _Timer.Dispose(); _Timer = null; }
-        }
+        public void Stop() { _Timer.Stop(); }
 
         public void Dispose() { Stop(); }
-
-        private void Schedule(int generation)
-        {
-            if (_Timer != null) _Timer.Dispose();
-            TimeSpan due = UpdateInterval < TimeSpan.Zero ? TimeSpan.Zero : UpdateInterval;
-            _Timer = new Timer(_ => PhoneHost.OnUiThread(() =>
-            {
-                if (!_Running || generation != _Generation) return;
-                EventHandler<GameTimerEventArgs> h = Update;
-                if (h != null) h(this, new GameTimerEventArgs());
-                if (_Running && generation == _Generation) Schedule(generation);
-            }), null, due, Timeout.InfiniteTimeSpan);
-        }
     }
 }
 
