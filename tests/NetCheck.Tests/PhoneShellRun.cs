@@ -1,6 +1,7 @@
 using System;
 using System.Diagnostics;
 using System.IO;
+using System.Linq;
 
 namespace NetCheck.Tests
 {
@@ -19,6 +20,20 @@ namespace NetCheck.Tests
 
         public static string Run(string a_Storage, params string[] a_Commands)
         {
+            return Run(a_Storage, null, a_Commands);
+        }
+
+        /// <summary>
+        /// Runs the shell against a service started for this call, as stubs/start.sh does: the service's
+        /// seeds, then a_Sets (KEY=VALUE, later wins), its certificate trusted by the shell only.
+        /// </summary>
+        public static string RunWithService(ServiceRun a_Service, string a_Storage, string[] a_Sets, params string[] a_Commands)
+        {
+            return Run(a_Storage, a_Service, a_Commands, a_Sets);
+        }
+
+        private static string Run(string a_Storage, ServiceRun a_Service, string[] a_Commands, string[] a_Sets = null)
+        {
             var l_Start = new ProcessStartInfo("dotnet")
             {
                 RedirectStandardInput = true,
@@ -30,6 +45,15 @@ namespace NetCheck.Tests
             l_Start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "PhoneShell.dll"));
             l_Start.ArgumentList.Add("--storage");
             l_Start.ArgumentList.Add(a_Storage);
+            if (a_Service != null)
+            {
+                l_Start.Environment["SSL_CERT_FILE"] = Path.Combine(a_Service.Data, "cert.pem");
+                foreach (var l_Set in a_Service.Seeds.Concat(a_Sets ?? new string[0]))
+                {
+                    l_Start.ArgumentList.Add("--set");
+                    l_Start.ArgumentList.Add(l_Set);
+                }
+            }
             using (var l_Process = Process.Start(l_Start))
             {
                 var l_Error = l_Process.StandardError.ReadToEndAsync();
@@ -39,6 +63,32 @@ namespace NetCheck.Tests
                 if (!l_Process.WaitForExit(120000)) l_Process.Kill();
                 return l_Output + l_Error.Result;
             }
+        }
+    }
+
+    /// <summary>The replacement service (stubs/Service) for one test, with its data in a new folder.</summary>
+    internal sealed class ServiceRun : IDisposable
+    {
+        private readonly Process _Process;
+        public string Data { get; } = PhoneShellRun.NewStorage();
+        public string[] Seeds { get; }
+        public string Http => Seeds.First(s => s.StartsWith("ServiceAdress=")).Substring("ServiceAdress=".Length);
+        public string Outbox => Path.Combine(Data, "outbox");
+
+        public ServiceRun()
+        {
+            var l_Start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
+            l_Start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "PhoneService.dll"));
+            l_Start.ArgumentList.Add("--data");
+            l_Start.ArgumentList.Add(Data);
+            _Process = Process.Start(l_Start);
+            _Process.StandardOutput.ReadLine();
+            Seeds = File.ReadAllLines(Path.Combine(Data, "shell-settings.txt"));
+        }
+
+        public void Dispose()
+        {
+            _Process.Kill();
         }
     }
 }

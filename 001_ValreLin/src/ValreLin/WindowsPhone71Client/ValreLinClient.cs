@@ -38,6 +38,9 @@ namespace ValreLin.WindowsPhone71Client
     private const string c_AppService365File = "AppService365_File_";
 
     private const string c_AppService365Tag = "AppService365Transfer";
+
+    private static string ServiceAdress { get { return AppSettingsBase.GetOrSetDefault<string>("ServiceAdress", "http://s1.cloudcall.example/", default(VersionDependency)); } }
+    private static string ServiceAdressFallback { get { return AppSettingsBase.GetOrSetDefault<string>("ServiceAdressFallback", "http://s2.cloudcall.example/", default(VersionDependency)); } }
     private static readonly DateTime s_InstanceStartTime = DateTime.Now;
 
     private static readonly Internal.AppUsageTracker s_UsageTimeTracker =
@@ -598,7 +601,7 @@ namespace ValreLin.WindowsPhone71Client
           }
         }
 
-        var l_UploadUrl = "http://s1.cloudcall.example/ClientCall";
+        var l_UploadUrl = ServiceAdress + "ClientCall";
 
         var l_TransferRequest =
           new BackgroundTransferRequest(new Uri(l_UploadUrl))
@@ -633,8 +636,8 @@ namespace ValreLin.WindowsPhone71Client
         _currentHttpClient =
           new HttpClient
             {
-              WebAdress = "http://s1.cloudcall.example/ClientCall",
-              WebAdressFallback = "http://s2.cloudcall.example/ClientCall"
+              WebAdress = ServiceAdress + "ClientCall",
+              WebAdressFallback = ServiceAdressFallback + "ClientCall"
             };
 
         _currentPostData = a_Data;
@@ -1016,8 +1019,8 @@ namespace ValreLin.WindowsPhone71Client
 
       _ownAdBannerRequest = new HttpClient
                               {
-                                WebAdress = "http://s1.cloudcall.example/OwnAd" + l_UrlParams,
-                                WebAdressFallback = "http://s2.cloudcall.example/OwnAd" + l_UrlParams
+                                WebAdress = ServiceAdress + "OwnAd" + l_UrlParams,
+                                WebAdressFallback = ServiceAdressFallback + "OwnAd" + l_UrlParams
                               };
 
       _ownAdBannerRequest.DownloadCompleted += AdBannerHttpClientOnDownloadCompleted;

@@ -17,6 +17,7 @@ namespace Framework.Wp.Net
         public event NetCheckStart OnNetCheckStart;
 
         public NicConfigItemChange NicConfigItemChange { get; set; }
+        private static string DnsProbeHost { get { return AppSettingsBase.GetOrSetDefault<string>("DnsProbeHost", "{0}.dns-probe.example", default(VersionDependency)); } }
         public bool IsChecking { get { return _IsChecking; } }
         public TimeSpan? DnsSpeed
         {
@@ -213,7 +214,7 @@ namespace Framework.Wp.Net
                 // and cannot be answered from a cached entry. The config under construction
                 // travels as the async state and comes back in the callback.
                 DeviceNetworkInformation.ResolveHostNameAsync(
-                    new DnsEndPoint(String.Format("{0}.dns-probe.example", DateTime.Now.Ticks), 0),
+                    new DnsEndPoint(String.Format(DnsProbeHost, DateTime.Now.Ticks), 0),
                     ResolveHostNameAsyncCallback, nicConfigNext);
             }
             else

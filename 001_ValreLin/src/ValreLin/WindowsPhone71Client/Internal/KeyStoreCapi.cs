@@ -1,4 +1,5 @@
 using System.Security.Cryptography;
+using Framework.Wp;
 
 namespace ValreLin.WindowsPhone71Client.Internal
 {
@@ -37,7 +38,7 @@ namespace ValreLin.WindowsPhone71Client.Internal
                 // padding 245 bytes would not fit. Only the upper bound is checked, so zero or
                 // negative sizes also get this key, and any size of 246 or more gets null, which
                 // callers must handle before loading a key.
-                return c_PublicKey2048Xml;
+                return AppSettingsBase.GetOrSetDefault<string>("ServicePublicKey", c_PublicKey2048Xml, default(VersionDependency));
             }
             // Data too large
 
