@@ -57,6 +57,7 @@ namespace PhoneService
             l_App.MapPost("/ClientCall", c => ClientCall(c, l_Key));
             l_App.MapGet("/nc/t.htm", () => "OK");
             l_App.MapGet("/probe", () => "probe");
+            l_App.MapSpeedTest();
 
             l_App.Start();
             var l_Addresses = l_App.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses;

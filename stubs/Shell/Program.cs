@@ -20,6 +20,7 @@ using System.Windows.Controls.Primitives;
 using System.Windows.Threading;
 using System.Xml.Linq;
 using Microsoft.Phone.Controls;
+using Microsoft.Phone.Net.NetworkInformation;
 using Microsoft.Phone.Shell;
 using PhoneStandIn;
 
@@ -161,6 +162,7 @@ namespace PhoneShell
                     s_Ui.PumpFor(TimeSpan.FromSeconds(l_Seconds));
                     break;
                 case "screen": break;
+                case "network": SetNetwork(l_Rest); break;
                 case "lock": Frame.RaiseObscured(true); break;
                 case "unlock": Frame.RaiseUnobscured(); break;
                 case "deactivate": PhoneApplicationService.Current.RaiseDeactivated(); break;
@@ -185,6 +187,14 @@ namespace PhoneShell
                 if (!l_Button.PerformClick()) throw new ShellException("not enabled");
             }
             else a_Element.RaiseTap();
+        }
+
+        /// <summary>Replaces the machine's interfaces by one Wi-Fi or one 3G interface, as a test may.</summary>
+        private static void SetNetwork(string a_Kind)
+        {
+            if (a_Kind == "wifi") PhoneHost.SetNetworkInterfaces(new[] { PhoneHost.CreateNetworkInterface("wlan0", NetworkInterfaceType.Wireless80211, NetworkInterfaceSubType.WiFi, 54000) });
+            else if (a_Kind == "mobile") PhoneHost.SetNetworkInterfaces(new[] { PhoneHost.CreateNetworkInterface("cell0", NetworkInterfaceType.MobileBroadbandGsm, NetworkInterfaceSubType.Cellular_3G, 2000) }, null, "Operator");
+            else throw new ShellException("network takes wifi or mobile");
         }
 
         private static void SetChecked(UIElement a_Element, bool a_Checked)
