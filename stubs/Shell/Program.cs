@@ -30,6 +30,7 @@ namespace PhoneShell
         private static Dispatcher s_Ui;
         private static Application s_App;
         private static bool s_Closed;
+        private static bool s_LockDeactivated;
 
         public static int Main(string[] a_Args)
         {
@@ -161,8 +162,18 @@ namespace PhoneShell
                     s_Ui.PumpFor(TimeSpan.FromSeconds(l_Seconds));
                     break;
                 case "screen": break;
-                case "lock": Frame.RaiseObscured(true); break;
-                case "unlock": Frame.RaiseUnobscured(); break;
+                case "lock":
+                    Frame.RaiseObscured(true);
+                    // An app that does not run under the lock screen (idle detection on) is
+                    // deactivated by it, and activated again on unlock.
+                    s_LockDeactivated = PhoneApplicationService.Current.ApplicationIdleDetectionMode == IdleDetectionMode.Enabled;
+                    if (s_LockDeactivated) PhoneApplicationService.Current.RaiseDeactivated();
+                    break;
+                case "unlock":
+                    if (s_LockDeactivated) PhoneApplicationService.Current.RaiseActivated();
+                    s_LockDeactivated = false;
+                    Frame.RaiseUnobscured();
+                    break;
                 case "deactivate": PhoneApplicationService.Current.RaiseDeactivated(); break;
                 case "activate": PhoneApplicationService.Current.RaiseActivated(); break;
                 case "quit": Quit(); break;

@@ -292,13 +292,12 @@ namespace Common.App.Uc
 
     /// <summary>
     /// The key comes from the message text's hash, so two popups with identical text share one
-    /// "don't show again" setting. String hashes are not promised to stay the same between runtime
-    /// versions.
+    /// "don't show again" setting.
     /// </summary>
     private void CheckBoxHideMessageChanged(object a_Sender, RoutedEventArgs a_E)
     {
-      string key = @"NotAgain_" + _CurrentPopupMessageParams.MessageText.GetHashCode();
-      AppSettingsBase.Set(key, CheckBoxHideMessage.IsChecked.GetValueOrDefault() && CheckBoxHideMessage.IsChecked.HasValue, VersionDependency.Ignore);
+      string key = @"NotAgain_" + BitConverter.ToInt32(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(_CurrentPopupMessageParams.MessageText)), 0);
+      AppSettingsBase.Set(key, CheckBoxHideMessage.IsChecked.GetValueOrDefault() && CheckBoxHideMessage.IsChecked.HasValue, VersionDependency.AppVersion);
     }
 
   }

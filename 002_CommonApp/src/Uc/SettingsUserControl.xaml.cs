@@ -109,14 +109,14 @@ namespace Common.App.Uc
                   Text = a_Text
                 };
                 _TextBlocks.Add(l_TextBlock);
-                // The switch starts at a_Default; the stored value under a_Key is not read here.
+                // The switch starts at the value stored under a_Key, or a_Default when none is.
                 // IsChecked is set before the handlers are attached, so creating the switch writes
                 // nothing.
                 ToggleSwitch l_ToggleSwitch = new ToggleSwitch
                 {
                     Name = "ToggleSwitch" + a_Key,
                     Tag = a_Key,
-                    IsChecked = l_Default.GetValueOrDefault(),
+                    IsChecked = AppSettingsBase.GetOrSetDefault(a_Key, l_Default.GetValueOrDefault()),
                     Content = l_TextBlock
                 };
                 // Checking and unchecking both save the new state under the key held in Tag.

@@ -21,7 +21,6 @@ namespace Microsoft.Phone.Shell
         public PhoneApplicationService()
         {
             Current = this;
-            ApplicationIdleDetectionMode = IdleDetectionMode.Enabled;
             UserIdleDetectionMode = IdleDetectionMode.Enabled;
         }
 
@@ -32,8 +31,20 @@ namespace Microsoft.Phone.Shell
         public event EventHandler<ActivatedEventArgs> Activated;
         public event EventHandler<DeactivatedEventArgs> Deactivated;
 
-        /// <summary>Disabled: the app keeps running under the lock screen.</summary>
-        public IdleDetectionMode ApplicationIdleDetectionMode { get; set; }
+        /// <summary>
+        /// Disabled: the app keeps running under the lock screen. As on the phone, once disabled it
+        /// cannot be enabled again while the app runs.
+        /// </summary>
+        public IdleDetectionMode ApplicationIdleDetectionMode
+        {
+            get { return _ApplicationIdleDetectionMode; }
+            set
+            {
+                if (_ApplicationIdleDetectionMode == IdleDetectionMode.Disabled && value == IdleDetectionMode.Enabled) throw new InvalidOperationException("ApplicationIdleDetectionMode cannot be enabled again once disabled.");
+                _ApplicationIdleDetectionMode = value;
+            }
+        }
+        private IdleDetectionMode _ApplicationIdleDetectionMode;
 
         /// <summary>Disabled: the screen does not time out while the app runs.</summary>
         public IdleDetectionMode UserIdleDetectionMode { get; set; }
