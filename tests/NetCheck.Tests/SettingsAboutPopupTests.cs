@@ -62,13 +62,27 @@ namespace NetCheck.Tests
             Assert.Equal("1", Stored(l_Storage, "ActivateCount"));
         }
 
-        [Fact]
-        public void ScreenshotWithAnInvalidAddressShowsTheNoticeInstead()
+        [Theory]
+        [InlineData("shots@example.org", "TextBlockMessage: Screenshot taken & sent!")]
+        [InlineData("not-an-address", "TextBlockMessage: You enabled to take screenshots on double tap. Please enter a valid email")]
+        public void ScreenshotByDoubleTapGoesThroughTheServiceToTheTypedAddressOrGivesTheNotice(string a_Address, string a_Message)
         {
-            var l_Output = PhoneShellRun.Run(PhoneShellRun.NewStorage(), "select PivotMain PivotItemSettings",
-                "check CheckBoxEnableScreenshot", "type TextBoxEmail not-an-address", "doubletap ToggleSwitchLogTimings");
-            Assert.Contains("TextBlockMessage: You enabled to take screenshots on double tap. Please enter a valid email",
-                After(l_Output, "doubletap ToggleSwitchLogTimings"));
+            using (var l_Service = new ServiceRun())
+            {
+                var l_Output = PhoneShellRun.RunWithService(l_Service, PhoneShellRun.NewStorage(), null, "wait 6",
+                    "select PivotMain PivotItemSettings", "check CheckBoxEnableScreenshot", "type TextBoxEmail " + a_Address,
+                    "doubletap ToggleSwitchLogTimings", "wait 2");
+                Assert.Contains(a_Message, After(l_Output, "wait 2"));
+                var l_Mails = Directory.Exists(l_Service.Outbox) ? Directory.GetFiles(l_Service.Outbox).Select(File.ReadAllText)
+                    .Where(m => m.Contains("Subject: NetCheck V1.0.0 Screenshot")).ToArray() : new string[0];
+                Assert.Equal(a_Address.Contains('@') ? 1 : 0, l_Mails.Length);
+                if (l_Mails.Length == 1)
+                {
+                    Assert.Contains("To: " + a_Address, l_Mails[0]);
+                    Assert.Contains("Content-Type: image/jpeg; name=Screenshot.jpg", l_Mails[0]);
+                    Assert.Contains("\n/9j/", l_Mails[0].Replace("\r", string.Empty));
+                }
+            }
         }
 
         // ---- job 11: about ----
@@ -171,7 +185,8 @@ namespace NetCheck.Tests
             var l_Back = new CancelEventArgs();
             if (a_Press == "back") l_Popup.BackPressed(l_Back);
             else l_Buttons.Single(b => b.Name == a_Press).ButtonMain.PerformClick();
-            l_Dispatcher.PumpFor(TimeSpan.FromSeconds(0.6));
+            // The fade-out ends on a timer; under load it may come late.
+            for (int i = 0; i < 50 && l_Popup.Visibility == Visibility.Visible; i++) l_Dispatcher.PumpFor(TimeSpan.FromSeconds(0.1));
             Assert.Equal(a_Press == "back", l_Back.Cancel);
             Assert.Equal(Visibility.Collapsed, l_Popup.Visibility);
             Assert.Equal(a_Called, l_Called);
