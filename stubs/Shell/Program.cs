@@ -30,6 +30,7 @@ namespace PhoneShell
         private static Dispatcher s_Ui;
         private static Application s_App;
         private static bool s_Closed;
+        private static string s_AppAssembly = Path.Combine(AppContext.BaseDirectory, "NetCheck.dll");
 
         public static int Main(string[] a_Args)
         {
@@ -37,6 +38,7 @@ namespace PhoneShell
             for (int i = 0; i < a_Args.Length; i++)
             {
                 if (a_Args[i] == "--storage" && i + 1 < a_Args.Length) PhoneHost.StorageFolder = a_Args[++i];
+                else if (a_Args[i] == "--app" && i + 1 < a_Args.Length) s_AppAssembly = Path.GetFullPath(a_Args[++i]);
                 else if (a_Args[i] == "--set" && i + 1 < a_Args.Length)
                 {
                     string l_Pair = a_Args[++i];
@@ -94,13 +96,14 @@ namespace PhoneShell
 
         private static int Usage()
         {
-            Console.Error.WriteLine("usage: PhoneShell [--storage FOLDER] [--set KEY=VALUE]...");
+            Console.Error.WriteLine("usage: PhoneShell [--app APP.dll] [--storage FOLDER] [--set KEY=VALUE]...");
             return 2;
         }
 
         private static void Launch()
         {
-            string l_Folder = AppContext.BaseDirectory;
+            // The app's manifest lies beside its assembly (NetCheck.dll beside the shell, unless --app names another).
+            string l_Folder = Path.GetDirectoryName(s_AppAssembly);
             XDocument l_Manifest = XDocument.Load(Path.Combine(l_Folder, "WMAppManifest.xml"));
             XElement l_App = l_Manifest.Descendants().First(e => e.Name.LocalName == "App");
             XElement l_Task = l_Manifest.Descendants().First(e => e.Name.LocalName == "DefaultTask");
@@ -108,7 +111,7 @@ namespace PhoneShell
             Console.WriteLine("[shell] launching " + (string)l_App.Attribute("Title") + " " + (string)l_App.Attribute("Version"));
 
             // The app's entry type: the one Application class in the app assembly nothing derives from.
-            Assembly l_Assembly = Assembly.LoadFrom(Path.Combine(l_Folder, "NetCheck.dll"));
+            Assembly l_Assembly = Assembly.LoadFrom(s_AppAssembly);
             Type[] l_Types = l_Assembly.GetTypes();
             Type l_AppType = l_Types.Single(t => typeof(Application).IsAssignableFrom(t) && !t.IsAbstract && !l_Types.Any(d => d.BaseType == t));
 

@@ -19,6 +19,12 @@ namespace NetCheck.Tests
 
         public static string Run(string a_Storage, params string[] a_Commands)
         {
+            return Run(new[] { "--storage", a_Storage }, a_Commands);
+        }
+
+        /// <summary>The shell with these arguments (e.g. --app for another app, --storage).</summary>
+        public static string Run(string[] a_Args, params string[] a_Commands)
+        {
             var l_Start = new ProcessStartInfo("dotnet")
             {
                 RedirectStandardInput = true,
@@ -28,8 +34,7 @@ namespace NetCheck.Tests
                 WorkingDirectory = AppContext.BaseDirectory
             };
             l_Start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "PhoneShell.dll"));
-            l_Start.ArgumentList.Add("--storage");
-            l_Start.ArgumentList.Add(a_Storage);
+            foreach (var l_Arg in a_Args) l_Start.ArgumentList.Add(l_Arg);
             using (var l_Process = Process.Start(l_Start))
             {
                 var l_Error = l_Process.StandardError.ReadToEndAsync();

@@ -51,6 +51,7 @@ namespace Common.App.Uc {
 			ShowAmplifier = false;
 			ShowNormalizer = false;
 			CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+			CommonTextOnOnLanguageChange(string.Empty);
 			WaveViewer.RenderComplete += WaveViewerOnRenderComplete;
 			PageBase.OnBackKeyPressed += PageBaseOnOnBackKeyPressed;
 		}

@@ -21,6 +21,7 @@ namespace Common.App.Uc
 			this.InitializeComponent();
 
 			CommonText.OnLanguageChange += this.CommonTextOnOnLanguageChange;
+			this.CommonTextOnOnLanguageChange(string.Empty);
 			// The handler stays attached for the life of this control, so every e-mail sent
 			// through ValreLin hides the blocking message and shows a result popup here.
 			AppBase.ValreLin.EmailSent += this.ValreLinOnEmailSent;

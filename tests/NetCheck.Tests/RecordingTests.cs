@@ -1,0 +1,41 @@
+using System;
+using System.IO;
+using Xunit;
+
+namespace NetCheck.Tests
+{
+    /// <summary>The CommonApp example (recordings, ads, small controls) driven through the shell.</summary>
+    public class RecordingTests
+    {
+        // Built beside the tests in the same configuration: examples/CommonAppExample/bin/CONFIG/net10.0.
+        private static readonly string s_Example = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../examples/CommonAppExample/bin",
+            new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net10.0/CommonAppExample.dll"));
+
+        private static string After(string a_Output, string a_Command)
+        {
+            return a_Output.Substring(a_Output.LastIndexOf("> " + a_Command));
+        }
+
+        [Fact]
+        public void RecordingIsListedPlayedToItsEndRenamedAndDeleted()
+        {
+            var l_Storage = PhoneShellRun.NewStorage();
+            var l_Args = new[] { "--app", s_Example, "--storage", l_Storage };
+            var l_Output = PhoneShellRun.Run(l_Args, "tap Tone 440 Hz", "wait 4", "back",
+                "tap ...", "tap Rename", "type TextBoxText My tone", "tap ButtonCloseOk");
+
+            Assert.Contains("TextBlockLine1: Tone 440 Hz", l_Output.Substring(0, l_Output.IndexOf("> tap")));
+            var l_Played = After(l_Output, "wait 4");
+            Assert.Contains("TextBlockPlayed: 00:03", l_Played);
+            Assert.Contains("ButtonPlay: >", l_Played);
+            Assert.Contains("ButtonPause (disabled)", l_Played);
+            Assert.DoesNotContain("TextBlockPlayed", After(l_Output, "back"));
+            Assert.Contains("TextBlockLine1: My tone", After(l_Output, "tap ButtonCloseOk"));
+
+            l_Output = PhoneShellRun.Run(l_Args, "tap ...", "tap Delete", "tap RoundButton1", "wait 1");
+            Assert.Contains("TextBlockLine1: My tone", l_Output.Substring(0, l_Output.IndexOf("> tap")));
+            Assert.DoesNotContain("TextBlockLine1", After(l_Output, "wait 1"));
+            Assert.Empty(Directory.GetFiles(l_Storage, "Recording_*", SearchOption.AllDirectories));
+        }
+    }
+}
