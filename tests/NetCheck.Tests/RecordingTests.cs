@@ -1,5 +1,11 @@
 using System;
+using System.Collections.Concurrent;
 using System.IO;
+using System.IO.IsolatedStorage;
+using System.Linq;
+using System.Threading;
+using Framework.Audio;
+using PhoneStandIn;
 using Xunit;
 
 namespace NetCheck.Tests
@@ -36,6 +42,38 @@ namespace NetCheck.Tests
             Assert.Contains("TextBlockLine1: My tone", l_Output.Substring(0, l_Output.IndexOf("> tap")));
             Assert.DoesNotContain("TextBlockLine1", After(l_Output, "wait 1"));
             Assert.Empty(Directory.GetFiles(l_Storage, "Recording_*", SearchOption.AllDirectories));
+        }
+
+        [Fact]
+        public void PlayerHoldsWhilePausedGoesOnFromASeekAndStartsAgainAfterTheEnd()
+        {
+            PhoneHost.StorageFolder = PhoneShellRun.NewStorage();
+            var l_Record = new RecordInfo { Id = "Rule", RawSampleRate = 16000 };
+            using (var l_Store = IsolatedStorageFile.GetUserStoreForApplication())
+            {
+                l_Store.CreateDirectory(RecordInfo.RootDirectory);
+                using (var l_Stream = l_Store.CreateFile(l_Record.RawFileName)) l_Stream.Write(new byte[32000], 0, 32000);
+            }
+            var l_Percents = new ConcurrentQueue<double>();
+            var l_Finished = new ManualResetEventSlim();
+            var l_Player = new SeAudioFilePlayer();
+            l_Player.PositionChange += l_Percents.Enqueue;
+            l_Player.PlayFinished += l_Finished.Set;
+
+            Assert.True(l_Player.PlayFile(l_Record));
+            l_Player.IsPaused = true;
+            Assert.False(l_Finished.Wait(1500));
+            Assert.Equal(30, l_Percents.Max());
+
+            l_Player.SetPosition(80);
+            Assert.True(l_Finished.Wait(1000));
+            Assert.Equal(100, l_Percents.Last());
+
+            l_Finished.Reset();
+            l_Player.IsPaused = false;
+            Assert.True(l_Finished.Wait(2000));
+            Assert.Equal(2, l_Percents.Count(p => p == 30));
+            l_Player.StopPlay();
         }
     }
 }

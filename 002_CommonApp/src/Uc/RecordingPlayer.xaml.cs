@@ -53,6 +53,7 @@ namespace Common.App.Uc {
 			CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
 			CommonTextOnOnLanguageChange(string.Empty);
 			WaveViewer.RenderComplete += WaveViewerOnRenderComplete;
+			WaveViewer.RenderProgress += WaveViewerOnRenderProgress;
 			PageBase.OnBackKeyPressed += PageBaseOnOnBackKeyPressed;
 		}
 
