@@ -26,8 +26,7 @@ namespace NetCheck.Tests
         public void RecordingIsListedPlayedToItsEndRenamedAndDeleted()
         {
             var l_Storage = PhoneShellRun.NewStorage();
-            var l_Args = new[] { "--app", s_Example, "--storage", l_Storage };
-            var l_Output = PhoneShellRun.Run(l_Args, "tap Tone 440 Hz", "wait 4", "back",
+            var l_Output = PhoneShellRun.RunApp(s_Example, l_Storage, null, "tap Tone 440 Hz", "wait 4", "back",
                 "tap ...", "tap Rename", "type TextBoxText My tone", "tap ButtonCloseOk");
 
             Assert.Contains("TextBlockLine1: Tone 440 Hz", l_Output.Substring(0, l_Output.IndexOf("> tap")));
@@ -38,7 +37,7 @@ namespace NetCheck.Tests
             Assert.DoesNotContain("TextBlockPlayed", After(l_Output, "back"));
             Assert.Contains("TextBlockLine1: My tone", After(l_Output, "tap ButtonCloseOk"));
 
-            l_Output = PhoneShellRun.Run(l_Args, "tap ...", "tap Delete", "tap RoundButton1", "wait 1");
+            l_Output = PhoneShellRun.RunApp(s_Example, l_Storage, null, "tap ...", "tap Delete", "tap RoundButton1", "wait 1");
             Assert.Contains("TextBlockLine1: My tone", l_Output.Substring(0, l_Output.IndexOf("> tap")));
             Assert.DoesNotContain("TextBlockLine1", After(l_Output, "wait 1"));
             Assert.Empty(Directory.GetFiles(l_Storage, "Recording_*", SearchOption.AllDirectories));
