@@ -18,8 +18,15 @@ namespace CommonAppExample
             AppInfo.WarningEmail = "example@support.example";
             AppInfo.FeedbackEmail = "example@support.example";
             AppInfo.ExceptionEmail = "example@support.example";
-            // A free app: it shows ads.
+            // A free app: it shows ads (Smaato first, then Microsoft, then its own), which may be
+            // closed as the ad can be removed by an in-app purchase.
             AppInfo.IsFree = true;
+            AppInfo.AdRemovalInAppPurchase = true;
+            AppInfo.SomaPubNumber = "1";
+            AppInfo.SomaAdspaceNumber = "1";
+            AppInfo.MicrosoftAdApplicationId = "EXAMPLE_AD_APPLICATION";
+            AppInfo.MicrosoftAdUnitId = "1";
+            AppInfo.OwnAdCollectionKey = "EXAMPLE_AD_COLLECTION";
 
             CreateToneRecording();
             InitializeComponent();

@@ -57,6 +57,7 @@ namespace PhoneService
             l_App.MapPost("/ClientCall", c => ClientCall(c, l_Key));
             l_App.MapGet("/nc/t.htm", () => "OK");
             l_App.MapGet("/probe", () => "probe");
+            l_App.MapCommonApp();
 
             l_App.Start();
             var l_Addresses = l_App.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses;
@@ -70,6 +71,7 @@ namespace PhoneService
                 "DnsProbeHost=localhost",
                 "WebAdressHttp=" + l_Http + "nc/t.htm",
                 "WebAdressHttps=" + l_Https + "probe",
+                "WebAdressRawAudio2Mp3=" + l_Http + "RawAudio2Mp3",
             });
             Console.WriteLine("[service] ready " + l_Http + " " + l_Https);
             l_App.WaitForShutdown();

@@ -49,6 +49,9 @@ namespace PhoneShell
                 else return Usage();
             }
 
+            // A phone always has a display language of a region; where this machine names none, it is en-US.
+            if (CultureInfo.CurrentUICulture.Name.Length == 0) CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.CurrentUICulture = new CultureInfo("en-US");
+
             s_Ui = Deployment.Current.Dispatcher;
             s_Ui.Bind();
 
@@ -186,8 +189,15 @@ namespace PhoneShell
             if (l_Button != null)
             {
                 if (!l_Button.PerformClick()) throw new ShellException("not enabled");
+                l_Button.RaiseTap();
             }
-            else a_Element.RaiseTap();
+            else
+            {
+                // The finger's touch comes first as the mouse's left button.
+                a_Element.RaiseMouseLeftButtonDown();
+                a_Element.RaiseMouseLeftButtonUp();
+                a_Element.RaiseTap();
+            }
         }
 
         private static void SetChecked(UIElement a_Element, bool a_Checked)
@@ -289,6 +299,7 @@ namespace PhoneShell
         private static string Describe(UIElement a_Element)
         {
             if (a_Element is TextBlock) return ((TextBlock)a_Element).Text;
+            if (a_Element is Image) return ((Image)a_Element).Source == null ? null : "[" + ((Image)a_Element).Source + "]";
             if (a_Element is TextBox) return "[" + ((TextBox)a_Element).Text + "]";
             if (a_Element is ToggleSwitch) return ((ToggleSwitch)a_Element).Header + " " + OnOff(((ToggleSwitch)a_Element).IsChecked);
             if (a_Element is ToggleButton) return (((ToggleButton)a_Element).Content as string) + " " + OnOff(((ToggleButton)a_Element).IsChecked);

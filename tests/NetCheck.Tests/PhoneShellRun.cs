@@ -33,9 +33,9 @@ namespace NetCheck.Tests
         }
 
         /// <summary>Another app than NetCheck (the shell's --app), with or without a service.</summary>
-        public static string RunApp(string a_App, string a_Storage, ServiceRun a_Service, params string[] a_Commands)
+        public static string RunApp(string a_App, ServiceRun a_Service, string a_Storage, string[] a_Sets, params string[] a_Commands)
         {
-            return Run(a_Storage, a_Service, a_Commands, null, a_App);
+            return Run(a_Storage, a_Service, a_Commands, a_Sets, a_App);
         }
 
         private static string Run(string a_Storage, ServiceRun a_Service, string[] a_Commands, string[] a_Sets = null, string a_App = null)
