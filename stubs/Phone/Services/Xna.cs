@@ -1,5 +1,5 @@
 // Stand-in of the phone platform (Windows Phone 7.1): the XNA pieces a Silverlight phone app uses
-// (Microsoft.Xna.Framework), and System.ComponentModel.DesignerProperties.
+// (Microsoft.Xna.Framework, its sound output among them), and System.ComponentModel.DesignerProperties.
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;

@@ -89,8 +89,8 @@ namespace Framework.Audio
                 _Finished = false;
                 _IsPaused = false;
                 l_Starved = _SoundEffect.PendingBufferCount == 0;
+                _SoundEffect.Resume();
             }
-            _SoundEffect.Resume();
             // A starved instance asks for no more buffers, so the queue is filled here.
             if (l_Starved)
             {
