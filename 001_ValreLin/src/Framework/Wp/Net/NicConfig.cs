@@ -252,9 +252,7 @@ namespace Framework.Wp.Net
       {
         return false;
       }
-      // This is object.Equals on the lists, so it compares references. Two separate instances with
-      // the same names are unequal.
-      if (!Equals(other.EthernetInterfaceNames, EthernetInterfaceNames))
+      if (!ListEquals(other.EthernetInterfaceNames, EthernetInterfaceNames))
       {
         return false;
       }
@@ -311,8 +309,7 @@ namespace Framework.Wp.Net
         var result = InternetSource.GetHashCode();
         result = (result * 397) ^ DnsAvailable.GetHashCode();
         result = (result * 397) ^ DnsIsChecked.GetHashCode();
-        // This hashes the list by reference, which matches the reference comparison in Equals.
-        result = (result * 397) ^ (EthernetInterfaceNames != null ? (EthernetInterfaceNames).GetHashCode() : 0);
+        result = (result * 397) ^ (EthernetInterfaceNames != null ? EthernetInterfaceNames.Count : 0);
         result = (result * 397) ^ EthernetAvailable.GetHashCode();
         result = (result * 397) ^ (WirelessInterfaceName != null ? WirelessInterfaceName.GetHashCode() : 0);
         result = (result * 397) ^ WirelessAvailable.GetHashCode();
