@@ -31,6 +31,7 @@ namespace PhoneShell
         private static Application s_App;
         private static bool s_Closed;
         private static bool s_LockDeactivated;
+        private static string s_AppAssembly = Path.Combine(AppContext.BaseDirectory, "NetCheck.dll");
 
         public static int Main(string[] a_Args)
         {
@@ -38,6 +39,7 @@ namespace PhoneShell
             for (int i = 0; i < a_Args.Length; i++)
             {
                 if (a_Args[i] == "--storage" && i + 1 < a_Args.Length) PhoneHost.StorageFolder = a_Args[++i];
+                else if (a_Args[i] == "--app" && i + 1 < a_Args.Length) s_AppAssembly = Path.GetFullPath(a_Args[++i]);
                 else if (a_Args[i] == "--set" && i + 1 < a_Args.Length)
                 {
                     string l_Pair = a_Args[++i];
@@ -47,6 +49,9 @@ namespace PhoneShell
                 }
                 else return Usage();
             }
+
+            // A phone always has a display language of a region; where this machine names none, it is en-US.
+            if (CultureInfo.CurrentUICulture.Name.Length == 0) CultureInfo.DefaultThreadCurrentUICulture = CultureInfo.CurrentUICulture = new CultureInfo("en-US");
 
             s_Ui = Deployment.Current.Dispatcher;
             s_Ui.Bind();
@@ -95,13 +100,14 @@ namespace PhoneShell
 
         private static int Usage()
         {
-            Console.Error.WriteLine("usage: PhoneShell [--storage FOLDER] [--set KEY=VALUE]...");
+            Console.Error.WriteLine("usage: PhoneShell [--app APP.dll] [--storage FOLDER] [--set KEY=VALUE]...");
             return 2;
         }
 
         private static void Launch()
         {
-            string l_Folder = AppContext.BaseDirectory;
+            // The app's manifest lies beside its assembly (NetCheck.dll beside the shell, unless --app names another).
+            string l_Folder = Path.GetDirectoryName(s_AppAssembly);
             XDocument l_Manifest = XDocument.Load(Path.Combine(l_Folder, "WMAppManifest.xml"));
             XElement l_App = l_Manifest.Descendants().First(e => e.Name.LocalName == "App");
             XElement l_Task = l_Manifest.Descendants().First(e => e.Name.LocalName == "DefaultTask");
@@ -109,7 +115,7 @@ namespace PhoneShell
             Console.WriteLine("[shell] launching " + (string)l_App.Attribute("Title") + " " + (string)l_App.Attribute("Version"));
 
             // The app's entry type: the one Application class in the app assembly nothing derives from.
-            Assembly l_Assembly = Assembly.LoadFrom(Path.Combine(l_Folder, "NetCheck.dll"));
+            Assembly l_Assembly = Assembly.LoadFrom(s_AppAssembly);
             Type[] l_Types = l_Assembly.GetTypes();
             Type l_AppType = l_Types.Single(t => typeof(Application).IsAssignableFrom(t) && !t.IsAbstract && !l_Types.Any(d => d.BaseType == t));
 
@@ -194,8 +200,15 @@ namespace PhoneShell
             if (l_Button != null)
             {
                 if (!l_Button.PerformClick()) throw new ShellException("not enabled");
+                l_Button.RaiseTap();
             }
-            else a_Element.RaiseTap();
+            else
+            {
+                // The finger's touch comes first as the mouse's left button.
+                a_Element.RaiseMouseLeftButtonDown();
+                a_Element.RaiseMouseLeftButtonUp();
+                a_Element.RaiseTap();
+            }
         }
 
         private static void SetChecked(UIElement a_Element, bool a_Checked)
@@ -297,6 +310,7 @@ namespace PhoneShell
         private static string Describe(UIElement a_Element)
         {
             if (a_Element is TextBlock) return ((TextBlock)a_Element).Text;
+            if (a_Element is Image) return ((Image)a_Element).Source == null ? null : "[" + ((Image)a_Element).Source + "]";
             if (a_Element is TextBox) return "[" + ((TextBox)a_Element).Text + "]";
             if (a_Element is ToggleSwitch) return ((ToggleSwitch)a_Element).Header + " " + OnOff(((ToggleSwitch)a_Element).IsChecked);
             if (a_Element is ToggleButton) return (((ToggleButton)a_Element).Content as string) + " " + OnOff(((ToggleButton)a_Element).IsChecked);
