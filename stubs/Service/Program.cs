@@ -58,6 +58,7 @@ namespace PhoneService
             l_App.MapGet("/nc/t.htm", () => "OK");
             l_App.MapGet("/probe", () => "probe");
             l_App.MapSpeedTest();
+            l_App.MapCommonApp();
 
             l_App.Start();
             var l_Addresses = l_App.Services.GetRequiredService<IServer>().Features.Get<IServerAddressesFeature>().Addresses;
@@ -71,6 +72,7 @@ namespace PhoneService
                 "DnsProbeHost=localhost",
                 "WebAdressHttp=" + l_Http + "nc/t.htm",
                 "WebAdressHttps=" + l_Https + "probe",
+                "WebAdressRawAudio2Mp3=" + l_Http + "RawAudio2Mp3",
             });
             Console.WriteLine("[service] ready " + l_Http + " " + l_Https);
             l_App.WaitForShutdown();

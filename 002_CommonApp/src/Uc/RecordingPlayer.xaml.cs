@@ -51,7 +51,9 @@ namespace Common.App.Uc {
 			ShowAmplifier = false;
 			ShowNormalizer = false;
 			CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+			CommonTextOnOnLanguageChange(string.Empty);
 			WaveViewer.RenderComplete += WaveViewerOnRenderComplete;
+			WaveViewer.RenderProgress += WaveViewerOnRenderProgress;
 			PageBase.OnBackKeyPressed += PageBaseOnOnBackKeyPressed;
 		}
 
