@@ -182,13 +182,13 @@ namespace PhoneService
 
         /// <summary>
         /// The data file's app settings this device has not yet committed; the tickets the client sends
-        /// back (comma or semicolon separated) are kept in commits.json.
+        /// back (separated by spaces, as the client joins them, or commas or semicolons) are kept in commits.json.
         /// </summary>
         private static List<ConfigItem> NewAppSettings(string a_Device, string a_Commits)
         {
             var l_Commits = Load("commits.json");
             var l_Done = new HashSet<string>(((string)l_Commits[a_Device] ?? string.Empty).Split(',', ';'));
-            l_Done.UnionWith((a_Commits ?? string.Empty).Split(',', ';'));
+            l_Done.UnionWith((a_Commits ?? string.Empty).Split(',', ';', ' '));
             l_Done.Remove(string.Empty);
             l_Commits[a_Device] = string.Join(",", l_Done);
             Save("commits.json", l_Commits);

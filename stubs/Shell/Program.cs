@@ -81,6 +81,11 @@ namespace PhoneShell
                 {
                     Console.WriteLine("! " + l_Exception.Message);
                 }
+                catch (Exception l_Exception)
+                {
+                    // As on the phone, an exception from the app's input handler goes to Application.UnhandledException.
+                    if (!s_App.RaiseUnhandledException(l_Exception)) throw;
+                }
                 if (!s_Closed)
                 {
                     s_Ui.PumpFor(TimeSpan.FromMilliseconds(200));

@@ -75,8 +75,10 @@ namespace NetCheck.Tests
         public string Http => Seeds.First(s => s.StartsWith("ServiceAdress=")).Substring("ServiceAdress=".Length);
         public string Outbox => Path.Combine(Data, "outbox");
 
-        public ServiceRun()
+        /// <param name="a_AppData">The service's data file (DIR/AppData.json) instead of the default one.</param>
+        public ServiceRun(string a_AppData = null)
         {
+            if (a_AppData != null) File.WriteAllText(Path.Combine(Data, "AppData.json"), a_AppData);
             var l_Start = new ProcessStartInfo("dotnet") { UseShellExecute = false, RedirectStandardOutput = true };
             l_Start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "PhoneService.dll"));
             l_Start.ArgumentList.Add("--data");

@@ -135,12 +135,12 @@ namespace Common.App.Base
 		public static bool QuitOnError { get; set; }
 
 		/// <summary>
-		/// Null until something stores a value; nothing in this class writes it.
+		/// The first start the service client's usage tracker writes.
 		/// </summary>
 		public static DateTime? FirstStart
 		{
-			get { return AppSettingsBase.GetOrDefault<DateTime?>("FirstStart"); }
-			set { AppSettingsBase.Set("FirstStart", value); }
+			get { return AppSettingsBase.GetOrDefault<DateTime?>("AS365_FirstStartTime"); }
+			set { AppSettingsBase.Set("AS365_FirstStartTime", value); }
 		}
 
 		public static bool EnableFrameCounter

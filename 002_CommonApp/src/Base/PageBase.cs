@@ -215,9 +215,8 @@ namespace Common.App.Base {
 
             if(_AutoRequestAdvice) RequestAdviceAsync();
 
-            // Runs only after some earlier CheckTrial set the flag; CheckTrial is started nowhere
-            // else here.
-            if(s_TrialChecked) QueueOnUiThread(CheckTrial);
+            // Once per app run; CheckTrial waits and then hands its popups to the UI thread itself.
+            if(!s_TrialChecked) ThreadPool.QueueUserWorkItem(o => CheckTrial());
         }
 
         private void OnBackKeyPress(object a_Sender, CancelEventArgs a_CancelEventArgs) {
@@ -443,8 +442,7 @@ namespace Common.App.Base {
         }
 
         private void CheckTrial() {
-            // Blocks the calling thread; QueueOnUiThread runs this on the dispatcher, so the UI
-            // freezes for the whole delay.
+            // Runs on a pool thread, so the delay does not hold up the UI.
             Thread.Sleep(AppInfo.TrialReminderSecondsUntilPopup * 1000);
 
             if(AppInfo.TrialReminderEnabled) {

@@ -9,6 +9,7 @@ using Common.App.Base;
 using Framework.Extension;
 using Framework.Wp;
 using Microsoft.Phone.Tasks;
+using ValreLin.WindowsPhone71Client;
 
 namespace Common.App.Uc
 {
@@ -227,11 +228,12 @@ namespace Common.App.Uc
                 }
             }
 
-            // A report is stored only when no earlier one is pending; the slot is emptied again by
+            // A report is sent only when no earlier one is pending; the slot is emptied again by
             // EmailClientOnOnMailSendResponse.
             if (s_MailSlot == string.Empty)
             {
                 s_MailSlot = builder.ToString();
+                AppBase.ValreLin.SendEmail(new EmailSendRequest {Subject = AppInfo.NameAndVersion + " DevLog", Body = s_MailSlot, ToEmails = new List<string> {AppInfo.ExceptionEmail}}, EmailClientOnOnMailSendResponse);
             }
 
         }

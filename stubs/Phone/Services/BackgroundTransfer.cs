@@ -46,6 +46,12 @@ namespace Microsoft.Phone.BackgroundTransfer
         private static readonly List<BackgroundTransferRequest> s_Requests = new List<BackgroundTransferRequest>();
         private static readonly HttpClient s_Http = new HttpClient();
 
+        /// <summary>On the phone every app's store holds shared/transfers, where it puts the files to upload.</summary>
+        static BackgroundTransferService()
+        {
+            using (IsolatedStorageFile store = IsolatedStorageFile.GetUserStoreForApplication()) store.CreateDirectory("shared/transfers");
+        }
+
         /// <summary>A snapshot: the app may Remove while it walks the list.</summary>
         public static IEnumerable<BackgroundTransferRequest> Requests
         {
