@@ -32,7 +32,13 @@ namespace NetCheck.Tests
             return Run(a_Storage, a_Service, a_Commands, a_Sets);
         }
 
-        private static string Run(string a_Storage, ServiceRun a_Service, string[] a_Commands, string[] a_Sets = null)
+        /// <summary>Another app than NetCheck (the shell's --app), with or without a service.</summary>
+        public static string RunApp(string a_App, ServiceRun a_Service, string a_Storage, string[] a_Sets, params string[] a_Commands)
+        {
+            return Run(a_Storage, a_Service, a_Commands, a_Sets, a_App);
+        }
+
+        private static string Run(string a_Storage, ServiceRun a_Service, string[] a_Commands, string[] a_Sets = null, string a_App = null)
         {
             var l_Start = new ProcessStartInfo("dotnet")
             {
@@ -45,6 +51,11 @@ namespace NetCheck.Tests
             l_Start.ArgumentList.Add(Path.Combine(AppContext.BaseDirectory, "PhoneShell.dll"));
             l_Start.ArgumentList.Add("--storage");
             l_Start.ArgumentList.Add(a_Storage);
+            if (a_App != null)
+            {
+                l_Start.ArgumentList.Add("--app");
+                l_Start.ArgumentList.Add(a_App);
+            }
             if (a_Service != null)
             {
                 l_Start.Environment["SSL_CERT_FILE"] = Path.Combine(a_Service.Data, "cert.pem");
