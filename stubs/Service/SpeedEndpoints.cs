@@ -3,6 +3,7 @@
 // app data names the service as {Service}, filled with its HTTP address once it listens.
 using System.IO;
 using System.Linq;
+using System.Text.Json.Nodes;
 using System.Threading.Tasks;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Http;
@@ -19,7 +20,7 @@ namespace PhoneService
             a_App.MapPost("/speed/upload", async (HttpContext a_Context) => { await a_Context.Request.Body.CopyToAsync(Stream.Null); return "OK"; });
             a_App.Lifetime.ApplicationStarted.Register(() =>
             {
-                var l_Data = Program.AppData["AppData"].AsObject();
+                var l_Data = Program.AppData["AppData"] as JsonObject ?? new JsonObject();
                 foreach (var l_Key in l_Data.Select(p => p.Key).ToList())
                 {
                     l_Data[l_Key] = ((string)l_Data[l_Key])?.Replace("{Service}", a_App.Urls.First(u => u.StartsWith("http:")) + "/");

@@ -86,7 +86,7 @@ namespace NetCheck.Tests
         public string Http => Seeds.First(s => s.StartsWith("ServiceAdress=")).Substring("ServiceAdress=".Length);
         public string Outbox => Path.Combine(Data, "outbox");
 
-        /// <summary>a_AppData: the service's data file as JSON text, instead of stubs/Service/AppData.json.</summary>
+        /// <param name="a_AppData">The service's data file (DIR/AppData.json) instead of the default one.</param>
         public ServiceRun(string a_AppData = null)
         {
             if (a_AppData != null) File.WriteAllText(Path.Combine(Data, "AppData.json"), a_AppData);
