@@ -64,10 +64,10 @@ namespace NetCheck.Tests
 
                 Assert.Contains("TextBlockHeader: Network error", After(l_Output, "wait 2"));
                 Assert.Contains("TextBlockHeader: Network error", After(l_Output, "wait 2", 2));
-                var l_Mails = Directory.GetFiles(l_Service.Outbox).Select(File.ReadAllText).ToList();
+                // The developer log's error report goes to the same address; only the broken-URL mails count here.
+                var l_Mails = Directory.GetFiles(l_Service.Outbox).Select(File.ReadAllText).Where(m => m.Contains("broken Url - Status: Not Found")).ToList();
                 Assert.Equal(2, l_Mails.Count);
                 Assert.All(l_Mails, m => Assert.Contains("To: netcheck@support.example", m));
-                Assert.All(l_Mails, m => Assert.Contains("broken Url - Status: Not Found", m));
                 Assert.Single(l_Mails, m => m.Contains(l_Service.Http + "gone/1"));
                 Assert.Single(l_Mails, m => m.Contains(l_Service.Http + "gone/2"));
             }
