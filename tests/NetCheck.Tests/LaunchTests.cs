@@ -1,18 +1,9 @@
-using System.IO;
-using System.Linq;
-using System.Xml.Linq;
 using Xunit;
 
 namespace NetCheck.Tests
 {
     public class LaunchTests
     {
-        private static string Stored(string a_Storage, string a_Key)
-        {
-            return XDocument.Load(Path.Combine(a_Storage, "ApplicationSettings.xml")).Descendants("Setting")
-                .Single(e => (string)e.Attribute("Key") == a_Key).Value;
-        }
-
         [Fact]
         public void LaunchesToMainPageSwitchesPivotAndKeepsCountsAcrossStarts()
         {
@@ -32,11 +23,11 @@ namespace NetCheck.Tests
             Assert.Contains("[task] MarketplaceReviewTask", l_Output);
             Assert.Contains("[task] MarketplaceSearchTask", l_Output);
             Assert.EndsWith("[shell] closed", l_Output.Trim());
-            Assert.Equal("1", Stored(l_Storage, "LaunchCount"));
+            Assert.Equal("1", PhoneShellRun.Stored(l_Storage, "LaunchCount"));
 
             PhoneShellRun.Run(l_Storage, "quit");
-            Assert.Equal("2", Stored(l_Storage, "LaunchCount"));
-            Assert.NotEqual("PT0S", Stored(l_Storage, "ActiveTimer"));
+            Assert.Equal("2", PhoneShellRun.Stored(l_Storage, "LaunchCount"));
+            Assert.NotEqual("PT0S", PhoneShellRun.Stored(l_Storage, "ActiveTimer"));
         }
     }
 }

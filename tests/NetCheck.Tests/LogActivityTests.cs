@@ -15,11 +15,6 @@ namespace NetCheck.Tests
         private static readonly string[] s_LogTwice =
             { "wait 6", "tap ButtonLogData", "select PivotMain PivotItemOverview", "wait 1", "tap ButtonLogData" };
 
-        private static string After(string a_Output, string a_Command)
-        {
-            return a_Output.Substring(a_Output.LastIndexOf("> " + a_Command));
-        }
-
         private static string[] Times(string a_Screen)
         {
             return Regex.Matches(a_Screen.Substring(0, a_Screen.IndexOf("---- end")), @"TextBlockTime: ([^(]+) \(")
@@ -37,12 +32,12 @@ namespace NetCheck.Tests
                     "select PivotMain PivotItemLog", "wait 3", "tap ButtonCopyLog", "tap ButtonSendLog",
                     "type TextBoxEmail me@mail.example.com", "tap RoundButton1", "wait 3");
 
-                var l_Restarted = After(l_Output, "wait 3");
+                var l_Restarted = PhoneShellRun.After(l_Output, "wait 3");
                 Assert.Contains("TextBoxHeader: Network status", l_Restarted);
                 Assert.Contains("TextBlock: Own IP:", l_Restarted);
                 Assert.Matches(@"\[clipboard\]  \\n \\nNetwork status\\n-{60}\\n[^\\]+\\nInternet source:   [^\\]+\\nOwn IP:   127\.0\.0\.1\\n", l_Output);
-                Assert.Contains("TextBlockMessage: Log entries copied to clipboard.", After(l_Output, "tap ButtonCopyLog"));
-                Assert.Contains("TextBlockMessage: Log sent successfully.", After(l_Output, "wait 3"));
+                Assert.Contains("TextBlockMessage: Log entries copied to clipboard.", PhoneShellRun.After(l_Output, "tap ButtonCopyLog"));
+                Assert.Contains("TextBlockMessage: Log sent successfully.", PhoneShellRun.After(l_Output, "wait 3"));
                 var l_Mail = File.ReadAllText(Directory.GetFiles(l_Service.Outbox).Single());
                 Assert.Contains("To: me@mail.example.com", l_Mail);
                 Assert.Contains("Network status", l_Mail);
@@ -62,15 +57,15 @@ namespace NetCheck.Tests
                     "tap ButtonDeleteLog", "tap ButtonCloseCancel", "wait 1", "tap ButtonDeleteLog", "tap RoundButton1", "wait 1");
                 var l_Again = PhoneShellRun.RunWithService(l_Service, l_Storage, null, "select PivotMain PivotItemLog", "wait 3");
 
-                var l_Both = Times(After(l_Output, "wait 3"));
+                var l_Both = Times(PhoneShellRun.After(l_Output, "wait 3"));
                 Assert.Equal(2, l_Both.Length);
                 Assert.True(DateTime.Parse(l_Both[0], s_Us) > DateTime.Parse(l_Both[1], s_Us));
-                Assert.Contains("TextBlockMessage: Delete the log item?", After(l_Output, "tap ButtonDeleteItem"));
-                Assert.Equal(new[] { l_Both[0] }, Times(After(l_Output, "tap ButtonCloseCancel")));
-                Assert.Contains("TextBlockMessage: Really delete all the log items?", After(l_Output, "tap ButtonDeleteLog"));
-                Assert.Empty(Times(After(l_Output, "wait 1")));
-                Assert.Contains("ButtonDeleteLog (disabled)", After(l_Again, "wait 3"));
-                Assert.Empty(Times(After(l_Again, "wait 3")));
+                Assert.Contains("TextBlockMessage: Delete the log item?", PhoneShellRun.After(l_Output, "tap ButtonDeleteItem"));
+                Assert.Equal(new[] { l_Both[0] }, Times(PhoneShellRun.After(l_Output, "tap ButtonCloseCancel")));
+                Assert.Contains("TextBlockMessage: Really delete all the log items?", PhoneShellRun.After(l_Output, "tap ButtonDeleteLog"));
+                Assert.Empty(Times(PhoneShellRun.After(l_Output, "wait 1")));
+                Assert.Contains("ButtonDeleteLog (disabled)", PhoneShellRun.After(l_Again, "wait 3"));
+                Assert.Empty(Times(PhoneShellRun.After(l_Again, "wait 3")));
             }
         }
 
@@ -84,12 +79,12 @@ namespace NetCheck.Tests
                     "tap RoundButton1", "type TextBoxEmail me@mail", "tap RoundButton1",
                     "type TextBoxEmail me@mail.example.com", "tap RoundButton1", "wait 3");
 
-                Assert.Contains("TextBlock: Internet connected via ", After(l_Output, "select PivotMain PivotItemActivity"));
+                Assert.Contains("TextBlock: Internet connected via ", PhoneShellRun.After(l_Output, "select PivotMain PivotItemActivity"));
                 Assert.Matches(@"\[clipboard\] [^\\]+\\n[^\\]+\\n\\n.*\\nInternet connected via ", l_Output);
                 Assert.Contains("TextBlockMessage: All activity entries were copied to the clipboard.", l_Output);
                 Assert.Equal(2, Regex.Matches(l_Output, "! not enabled").Count);
                 Assert.Contains("[messagebox] The Email you entered seems not to be valid!", l_Output);
-                Assert.Contains("TextBlockMessage: Activity entries sent successfully.", After(l_Output, "wait 3"));
+                Assert.Contains("TextBlockMessage: Activity entries sent successfully.", PhoneShellRun.After(l_Output, "wait 3"));
                 var l_Mail = File.ReadAllText(Directory.GetFiles(l_Service.Outbox).Single());
                 Assert.Contains("To: me@mail.example.com", l_Mail);
                 Assert.Contains("Internet connected via ", l_Mail);

@@ -2,6 +2,7 @@ using System;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
+using System.Xml.Linq;
 
 namespace NetCheck.Tests
 {
@@ -16,6 +17,19 @@ namespace NetCheck.Tests
             var l_Folder = Path.Combine(Path.GetTempPath(), "netcheck-test-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(l_Folder);
             return l_Folder;
+        }
+
+        /// <summary>A stored setting's value, or null when none is stored.</summary>
+        public static string Stored(string a_Storage, string a_Key)
+        {
+            return XDocument.Load(Path.Combine(a_Storage, "ApplicationSettings.xml")).Descendants("Setting")
+                .Where(e => (string)e.Attribute("Key") == a_Key).Select(e => e.Value).SingleOrDefault();
+        }
+
+        /// <summary>The output from the last time the command was given to the end.</summary>
+        public static string After(string a_Output, string a_Command)
+        {
+            return a_Output.Substring(a_Output.LastIndexOf("> " + a_Command));
         }
 
         public static string Run(string a_Storage, params string[] a_Commands)

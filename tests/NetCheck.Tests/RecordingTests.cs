@@ -19,11 +19,6 @@ namespace NetCheck.Tests
         private static readonly string s_Example = Path.GetFullPath(Path.Combine(AppContext.BaseDirectory, "../../../../../examples/CommonAppExample/bin",
             new DirectoryInfo(AppContext.BaseDirectory).Parent.Name, "net10.0/CommonAppExample.dll"));
 
-        private static string After(string a_Output, string a_Command)
-        {
-            return a_Output.Substring(a_Output.LastIndexOf("> " + a_Command));
-        }
-
         [Fact]
         public void RecordingIsListedPlayedToItsEndRenamedAndDeleted()
         {
@@ -32,16 +27,16 @@ namespace NetCheck.Tests
                 "tap ...", "tap Rename", "type TextBoxText My tone", "tap ButtonCloseOk");
 
             Assert.Contains("TextBlockLine1: Tone 440 Hz", l_Output.Substring(0, l_Output.IndexOf("> tap")));
-            var l_Played = After(l_Output, "wait 4");
+            var l_Played = PhoneShellRun.After(l_Output, "wait 4");
             Assert.Contains("TextBlockPlayed: 00:03", l_Played);
             Assert.Contains("ButtonPlay: >", l_Played);
             Assert.Contains("ButtonPause (disabled)", l_Played);
-            Assert.DoesNotContain("TextBlockPlayed", After(l_Output, "back"));
-            Assert.Contains("TextBlockLine1: My tone", After(l_Output, "tap ButtonCloseOk"));
+            Assert.DoesNotContain("TextBlockPlayed", PhoneShellRun.After(l_Output, "back"));
+            Assert.Contains("TextBlockLine1: My tone", PhoneShellRun.After(l_Output, "tap ButtonCloseOk"));
 
             l_Output = PhoneShellRun.RunApp(s_Example, null, l_Storage, null, "tap ...", "tap Delete", "tap RoundButton1", "wait 1");
             Assert.Contains("TextBlockLine1: My tone", l_Output.Substring(0, l_Output.IndexOf("> tap")));
-            Assert.DoesNotContain("TextBlockLine1", After(l_Output, "wait 1"));
+            Assert.DoesNotContain("TextBlockLine1", PhoneShellRun.After(l_Output, "wait 1"));
             Assert.Empty(Directory.GetFiles(l_Storage, "Recording_*", SearchOption.AllDirectories));
         }
 
@@ -85,7 +80,7 @@ namespace NetCheck.Tests
                 var l_Output = PhoneShellRun.RunApp(s_Example, l_Service, PhoneShellRun.NewStorage(), null,
                     "tap ...", "tap Send via Email attachment", "wait 3", "type TextBoxEmail user@mail.example", "tap RoundButton1", "wait 3");
 
-                Assert.Contains("TextBlockMessage: The recording was sent successfully.", After(l_Output, "wait 3"));
+                Assert.Contains("TextBlockMessage: The recording was sent successfully.", PhoneShellRun.After(l_Output, "wait 3"));
                 var l_Email = File.ReadAllText(Directory.GetFiles(l_Service.Outbox, "*.eml").Single());
                 Assert.Contains("To: user@mail.example", l_Email);
                 Assert.Contains("Content-Type: audio/mpeg; name=\"Tone 440 Hz.mp3\"", l_Email);
@@ -131,13 +126,13 @@ namespace NetCheck.Tests
                 var l_Output = PhoneShellRun.RunApp(s_Example, l_Service, PhoneShellRun.NewStorage(), null,
                     "wait 3", "tap [image]", "tap ButtonCloseAd");
 
-                var l_Ad = After(l_Output, "wait 3");
+                var l_Ad = PhoneShellRun.After(l_Output, "wait 3");
                 Assert.Contains("GridOwnAd", l_Ad);
                 Assert.Contains("Image: [image]", l_Ad);
                 Assert.DoesNotContain("GridSoma", l_Ad);
                 Assert.DoesNotContain("GridMicrosoft", l_Ad);
                 Assert.Contains("[task] MarketplaceDetailTask id=1b5e9f0a-7c2d-4e8b-9f61-0a3d5c7e2b94", l_Output);
-                Assert.Contains("TextBlockOuter: Remove Ads", After(l_Output, "tap ButtonCloseAd"));
+                Assert.Contains("TextBlockOuter: Remove Ads", PhoneShellRun.After(l_Output, "tap ButtonCloseAd"));
             }
         }
     }

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.IO;
 using System.Linq;
 using System.Windows;
-using System.Xml.Linq;
 using Common.App.Base;
 using Common.App.Uc;
 using Xunit;
@@ -13,12 +12,6 @@ namespace NetCheck.Tests
     /// <summary>Jobs 10 (settings), 11 (about), 17 (lifecycle) and 18 (popups).</summary>
     public class SettingsAboutPopupTests
     {
-        private static string Stored(string a_Storage, string a_Key)
-        {
-            return XDocument.Load(Path.Combine(a_Storage, "ApplicationSettings.xml")).Descendants("Setting")
-                .Where(e => (string)e.Attribute("Key") == a_Key).Select(e => e.Value).SingleOrDefault();
-        }
-
         /// <summary>The output of one command: its host lines and the screen printed after it.</summary>
         private static string After(string a_Output, string a_Command)
         {
@@ -56,10 +49,10 @@ namespace NetCheck.Tests
                 "lock", "unlock", "uncheck CheckBoxRunUnderLock", "lock", "unlock");
             Assert.Contains("TextBlockMessage: Please restart App (press back) to disable run under locked screen setting.",
                 After(l_Output, "uncheck CheckBoxRunUnderLock"));
-            Assert.Null(Stored(l_Storage, "ActivateCount"));
+            Assert.Null(PhoneShellRun.Stored(l_Storage, "ActivateCount"));
 
             PhoneShellRun.Run(l_Storage, "lock", "unlock");
-            Assert.Equal("1", Stored(l_Storage, "ActivateCount"));
+            Assert.Equal("1", PhoneShellRun.Stored(l_Storage, "ActivateCount"));
         }
 
         [Theory]
@@ -125,10 +118,10 @@ namespace NetCheck.Tests
         {
             var l_Storage = PhoneShellRun.NewStorage();
             PhoneShellRun.Run(l_Storage, "deactivate", "wait 3", "activate", "lock", "unlock", "quit");
-            Assert.Equal("1", Stored(l_Storage, "LaunchCount"));
-            Assert.Equal("2", Stored(l_Storage, "ActivateCount"));
-            Assert.Equal("2", Stored(l_Storage, "AS365_ActivateCount"));
-            var l_Active = System.Xml.XmlConvert.ToTimeSpan(Stored(l_Storage, "ActiveTimer"));
+            Assert.Equal("1", PhoneShellRun.Stored(l_Storage, "LaunchCount"));
+            Assert.Equal("2", PhoneShellRun.Stored(l_Storage, "ActivateCount"));
+            Assert.Equal("2", PhoneShellRun.Stored(l_Storage, "AS365_ActivateCount"));
+            var l_Active = System.Xml.XmlConvert.ToTimeSpan(PhoneShellRun.Stored(l_Storage, "ActiveTimer"));
             Assert.InRange(l_Active, TimeSpan.FromMilliseconds(1), TimeSpan.FromSeconds(2.5));
         }
 
