@@ -32,6 +32,7 @@ namespace NetCheck.Tests
             Assert.Contains("ButtonPlay: >", l_Played);
             Assert.Contains("ButtonPause (disabled)", l_Played);
             Assert.DoesNotContain("TextBlockPlayed", PhoneShellRun.After(l_Output, "back"));
+            Assert.Contains("TextBlockMessage1: Please enter name:", PhoneShellRun.After(l_Output, "tap Rename"));
             Assert.Contains("TextBlockLine1: My tone", PhoneShellRun.After(l_Output, "tap ButtonCloseOk"));
 
             l_Output = PhoneShellRun.RunApp(s_Example, null, l_Storage, null, "tap ...", "tap Delete", "tap RoundButton1", "wait 1");

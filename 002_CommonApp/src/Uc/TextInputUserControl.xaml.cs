@@ -17,6 +17,7 @@ namespace Common.App.Uc {
 		public void Init(string a_Message, TextEntered a_TextEntered, string a_Preset = null) {
 			Visibility = Visibility.Visible;
 			_TextEnteredCallback = a_TextEntered;
+			TextBlockMessage1.Text = a_Message;
 
 			if (a_Preset.IsNotNullOrEmpty()) {
 				TextBoxText.Text = a_Preset;

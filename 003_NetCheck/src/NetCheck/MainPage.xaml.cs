@@ -60,8 +60,19 @@ namespace NetCheck
             AppBase.ValreLin.IpAddressInfo += ValreLinOnIpAddressInfo;
 
             CommonText.OnLanguageChange += CommonTextOnOnLanguageChange;
+            SetPivotHeaders();
 
             #endregion
+            }
+
+        private void SetPivotHeaders()
+            {
+            PivotItemOverview.Header = AppText.Instance.PivotItemStatus;
+            PivotItemSpeed.Header = AppText.Instance.PivotItemSpeed;
+            PivotItemLog.Header = AppText.Instance.PivotItemLog;
+            PivotItemActivity.Header = AppText.Instance.PivotItemActivity;
+            PivotItemSettings.Header = CommonText.Instance.Settings;
+            PivotItemAbout.Header = CommonText.Instance.AboutTitle;
             }
 
         /// <summary>
@@ -73,6 +84,7 @@ namespace NetCheck
             #region Language Change
 
             AppText.Instance.SetLanguage(a_Language);
+            SetPivotHeaders();
 
             // Refresh About screen
             _AboutUserControl.TextBlock1 = AppText.Instance.AppDescription1;
