@@ -212,7 +212,7 @@ namespace Framework.Extension
         /// </summary>
         public static String ToHexString( this byte[] a_Bytes, String a_Delimiter, Int32 a_Offset, Int32 a_ByteCount )
         {
-            var l_StringBuilder = new StringBuilder( a_Bytes.Length * ( 2 + a_Offset + a_ByteCount ) );
+            var l_StringBuilder = new StringBuilder( a_ByteCount * ( 2 + a_Delimiter.Length ) );
             for ( var i = a_Offset; i < a_Offset + a_ByteCount; i++ )
             {
                 var l_Byte = a_Bytes[i];
