@@ -128,10 +128,12 @@ namespace Framework.Extension
         {
             var l_StringBuilder = new StringBuilder();
 
+            var l_Random = GetSeededRandom();
+
             // Each pass adds the digits of one random Int64; the loop continues until there are
             // enough digits, then the text is cut to length. Leading characters may still contain
             // a zero.
-            do l_StringBuilder.Append( Int64.MaxValue.Random().ToString( CultureInfo.InvariantCulture ) );
+            do l_StringBuilder.Append( ( (Int64)( l_Random.NextDouble() * ( (Double)Int64.MaxValue ) + 0.4999 ) ).ToString( CultureInfo.InvariantCulture ) );
             while ( l_StringBuilder.Length < a_RandomNumDigits );
 
             return l_StringBuilder.ToString().Substring( 0, a_RandomNumDigits );
