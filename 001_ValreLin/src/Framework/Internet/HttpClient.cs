@@ -130,8 +130,8 @@ namespace Framework.Internet
         /// </summary>
         public void BinaryGetAsync()
         {
-            // _IsStringResponse is never reset, so a client that already ran a string request
-            // returns strings here too.
+            // Reset the flag, so a client that already ran a string request returns binary data here.
+            _IsStringResponse = false;
             _RequestMethod = c_GetMethod;
             CreateWebRequest();
         }
@@ -174,8 +174,8 @@ namespace Framework.Internet
         /// <param name="a_PostData"></param>
         public void BinaryResultPostBegin(byte[] a_PostData)
         {
-            // The list is never cleared, so reusing one client instance posts every earlier chunk
-            // again, ahead of this one.
+            // The list is cleared when a request completes, so chunks added before this call via
+            // AddPostData are still sent ahead of this one.
             _PostBytesList.Add(a_PostData);
 
             _RequestMethod = c_PostMethod;
@@ -527,6 +527,7 @@ namespace Framework.Internet
 
             //Request nicht mehr Running Markieren
             IsRequestRunning = false;
+            _PostBytesList.Clear();
 
             // Without subscribers the result is discarded, but IsRequestRunning is reset anyway.
             if (DownloadCompleted != null)
