@@ -87,14 +87,15 @@ namespace Framework.Wp.Net
         }
 
         /// <summary>
-        /// The first call creates the event before the thread so the loop never waits on a null
-        /// event; later calls only wake the existing thread.
+        /// When no thread is running, the event is created before the thread so the loop never
+        /// waits on a null event; otherwise the call only wakes the existing thread.
         /// </summary>
         public void StartCheck(bool a_IsOneTimeCheck = false)
         {
             _IsOneTimeCheck = a_IsOneTimeCheck;
+            _StopCheck = false;
 
-            if (_CheckThread == null)
+            if (_CheckThread == null || !_CheckThread.IsAlive)
             {
                 _AutoResetEvent = new AutoResetEvent(false);
                 _CheckThread = new Thread(CheckTread);
@@ -111,7 +112,7 @@ namespace Framework.Wp.Net
             // The flag is read at the top of the loop, so the thread exits only after the wake-up
             // below lets it leave its wait.
             _StopCheck = true;
-            TriggerRecheck(0);
+            if (_CheckThread != null) TriggerRecheck(0);
         }
 
         private void TriggerRecheck(int a_Milliseconds)
