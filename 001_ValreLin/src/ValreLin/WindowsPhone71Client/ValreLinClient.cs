@@ -567,8 +567,7 @@ namespace ValreLin.WindowsPhone71Client
       foreach (var l_TransferRequest in BackgroundTransferService.Requests)
       {
         if (l_TransferRequest.Tag == c_AppService365Tag &&
-            l_TransferRequest.TransferStatus == TransferStatus.Completed &&
-            l_TransferRequest.StatusCode == 200)
+            l_TransferRequest.TransferStatus == TransferStatus.Completed)
         {
           using (var l_IsoStorage = IsolatedStorageFile.GetUserStoreForApplication())
           {
