@@ -200,10 +200,11 @@ namespace Common.App.Base
 
 
 		/// <summary>
-		/// Throws if no timer is running, so callers must pair it with a preceding start.
+		/// Does nothing if no timer is running.
 		/// </summary>
 		protected void StopXnaTimer()
 		{
+			if (_XnaTimer == null) return;
 			_XnaTimer.Dispose();
 			_XnaTimer = null;
 		}
@@ -313,6 +314,8 @@ namespace Common.App.Base
 		private void CurrentOnActivated(object a_Sender, ActivatedEventArgs a_ActivatedEventArgs)
 		{
 			IsActive = true;
+			// Restores the persisted total, since a fresh process starts it at zero.
+			ActiveTimer = AppSettingsBase.GetOrDefault<TimeSpan>(ActiveTimerName);
 			// An activation starts a new interval, so time spent deactivated is never counted.
 			s_LastActivate = DateTime.Now;
 			if (XnaTimerInterval != null)
