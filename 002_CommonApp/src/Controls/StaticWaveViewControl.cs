@@ -229,7 +229,7 @@ namespace Common.App.Controls
         {
             // Shorter buffers are dropped without redrawing, so the previous frame stays on
             // screen.
-            if (samples.Length < 256)
+            if (samples.Length < 256 || _outputWriteableBitmap == null)
             {
                 return;
             }
