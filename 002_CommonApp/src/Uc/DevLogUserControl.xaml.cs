@@ -31,7 +31,9 @@ namespace Common.App.Uc
 
             // The display loop starts at construction but shows nothing until UserControlLoaded
             // has set s_Loaded, so items reported earlier are kept and shown later.
-            _DisplayItemsThread = new Thread(DisplayItemsThread);
+            _DisplayItemsThread = new Thread(DisplayItemsThread) {IsBackground = true};
+            _ActiveLoopThread = _DisplayItemsThread;
+            Unloaded += UserControlUnloaded;
             _DisplayItemsThread.Start();
         }
         #endregion
@@ -45,6 +47,10 @@ namespace Common.App.Uc
 
         #region - Private Instance Fields ----------------------------------------------------------------------------
         private readonly Thread _DisplayItemsThread;
+        /// <summary>
+        /// The display loop thread currently allowed to run; null while the control is unloaded.
+        /// </summary>
+        private volatile Thread _ActiveLoopThread;
         /// <summary>
         /// Index of the first shared log item not yet added to this control's panel; items below it
         /// are already displayed.
@@ -74,12 +80,12 @@ namespace Common.App.Uc
 
         #region - Private Instance Methods ---------------------------------------------------------------------------
         /// <summary>
-        /// Background loop that never exits; it checks once per second whether new items arrived
-        /// and the control is loaded.
+        /// Background loop that runs until the control is unloaded; it checks once per second whether
+        /// new items arrived and the control is loaded.
         /// </summary>
         private void DisplayItemsThread()
         {
-            while (true)
+            while (_ActiveLoopThread == Thread.CurrentThread)
             {
                 if (s_ItemsToAdd && s_Loaded)
                 {
@@ -131,6 +137,17 @@ namespace Common.App.Uc
         void UserControlLoaded(object sender, RoutedEventArgs e)
         {
             s_Loaded = true;
+            if (_ActiveLoopThread == null)
+            {
+                var thread = new Thread(DisplayItemsThread) {IsBackground = true};
+                _ActiveLoopThread = thread;
+                thread.Start();
+            }
+        }
+
+        private void UserControlUnloaded(object sender, RoutedEventArgs e)
+        {
+            _ActiveLoopThread = null;
         }
 
         /// <summary>
