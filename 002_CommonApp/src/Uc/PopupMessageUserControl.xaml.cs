@@ -63,6 +63,10 @@ namespace Common.App.Uc
       {
         RoundButton1.IsEnabled = EmailTextBoxControl.IsValid;
       }
+      else
+      {
+        RoundButton1.IsEnabled = true;
+      }
       // This adds another handler on every call, so after three popups one email change runs the
       // handler three times; the repeats set the same values.
       EmailTextBoxControl.OnEmailChanged += EmailTextBoxControlOnOnEmailChanged;
