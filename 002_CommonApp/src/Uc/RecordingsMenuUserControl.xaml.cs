@@ -22,9 +22,14 @@ namespace Common.App.Uc
 
 			CommonText.OnLanguageChange += this.CommonTextOnOnLanguageChange;
 			this.CommonTextOnOnLanguageChange(string.Empty);
-			// The handler stays attached for the life of this control, so every e-mail sent
+			// The handler stays attached while this control is loaded, so every e-mail sent
 			// through ValreLin hides the blocking message and shows a result popup here.
-			AppBase.ValreLin.EmailSent += this.ValreLinOnEmailSent;
+			this.Loaded += (a_Sender, a_E) =>
+			{
+				AppBase.ValreLin.EmailSent -= this.ValreLinOnEmailSent;
+				AppBase.ValreLin.EmailSent += this.ValreLinOnEmailSent;
+			};
+			this.Unloaded += (a_Sender, a_E) => AppBase.ValreLin.EmailSent -= this.ValreLinOnEmailSent;
 			// Lets the hardware back key close this menu instead of leaving the page.
 			PageBase.OnBackKeyPressed += this.PageBaseOnOnBackKeyPressed;
 
@@ -199,7 +204,7 @@ namespace Common.App.Uc
 			PageBase.BlockingMessageShow(CommonText.Instance.RecordSendKeepActive, CommonText.Instance.RecordSendMessage, false);
 
 			// The send runs on a pool thread and completion is reported through the EmailSent
-			// event wired up in the constructor.
+			// event wired up while the control is loaded.
 			ThreadPool.QueueUserWorkItem(o => AppBase.ValreLin.SendEmail(new ValreLin.WindowsPhone71Client.EmailSendRequest
 			{
 				Subject = AppInfo.AppTitle + " " + CommonText.Instance.RecordRecording,
