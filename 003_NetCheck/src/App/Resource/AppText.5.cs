@@ -192,9 +192,9 @@ namespace App.Resource
             PivotItemActivity = "활동";
 
             StatusChecking = "네트워크 서비스 확인 중...";
-            StatusNoHttp = "HTTP 연결!";
-            StatusNoHttps = "HTTPS 연결!";
-            StatusNoInternet = "인터넷 연결!";
+            StatusNoHttp = "HTTP 연결 없음!";
+            StatusNoHttps = "HTTPS 연결 없음!";
+            StatusNoInternet = "인터넷 연결 없음!";
             StatusLowSpeed = "저만 인터넷 속도!";
             StatusAllAvailable = "모든 인터넷 서비스를 제공 합니다.";
 
@@ -205,7 +205,7 @@ namespace App.Resource
             StatusLogMobileInterface = "모바일 인터페이스 이름: ";
             StatusLogMobileOperator = "모바일 운영자: ";
             StatusLogMobileTech = "모바일 기술: ";
-            StatusLogMobileNo = "모바일 데이터 연결!";
+            StatusLogMobileNo = "모바일 데이터 연결 없음!";
             StatusLogMobileType = "모바일 연결 유형: ";
             StatusLogNoInternet = "인터넷은 사용할 수 없습니다!";
             StatusLogInternetVia = "인터넷을 통해 연결 된: ";
@@ -242,7 +242,7 @@ namespace App.Resource
             SpeedStopSpeedTestText = "테스트를 이제 그만!";
             SpeedNetworkChangeHeader = "네트워크 변경!";
             SpeedNetworkChangeBody = "네트워크 매개 변수 변경 되었습니다. 속도 테스트는 자동으로 중지 되었습니다. 수동으로 다시 시작 하십시오.";
-            SpeedNoInternet = "인터넷! 테스트 불가능 합니다.";
+            SpeedNoInternet = "인터넷 없음! 테스트 불가능 합니다.";
             SpeedTrafficWarning = "이 테스트는 인터넷 트래픽이 많이 생성합니다. 만약 당신이 짧은 시간 동안 후 중지 고려 볼륨 데이터 제한.\n\n또한 적절 한 속도 데이터를 활성 응용 프로그램을 유지 하시기 바랍니다.\n";
 
             SpeedConnecting = "연결 하 고, 잠시 기다려 주십시오...";
@@ -281,7 +281,7 @@ namespace App.Resource
             LogUpload = "평균 업로드";
             LogUploadMax = "최대 업로드";
 
-            LogNoConnection = "연결!";
+            LogNoConnection = "연결 없음!";
             LogMobile = "모바일";
             LogWiFiName = "Wi-fi 이름";
             LogWiFiSpeed = "와이파이 속도";
