@@ -39,7 +39,7 @@ namespace App.Resource
             // StatusChecking and SpeedConnecting end in "..." in all three languages, unlike the
             // finished-state messages around them.
             StatusChecking                      = "Kontrollerer netværkstjenester...";
-            StatusNoHttp                        = "Nogen HTTP-forbindelse!";
+            StatusNoHttp                        = "Ingen HTTP-forbindelse!";
             StatusNoHttps                       = "Ingen HTTPS-forbindelse!";
             StatusNoInternet                    = "Ingen internetforbindelse!";
             StatusLowSpeed                      = "Lav hastighed kun internet!";
@@ -453,7 +453,7 @@ namespace App.Resource
             LogDownloadMax                      = "Imuroi enintään";
             LogUpload                           = "Lataa keskiarvo";
             LogUploadMax                        = "Ladata enintään";
-            LogNoConnection                     = "Mitään yhteyttä!";
+            LogNoConnection                     = "Ei yhteyttä!";
             LogMobile                           = "Mobile";
             LogWiFiName                         = "Wi-Fi-nimi";
             LogWiFiSpeed                        = "Langattoman nopeus";
