@@ -102,8 +102,31 @@ namespace NetCheck.Network
 
 		private void WebClientOnUploadStringCompleted(object a_Sender, UploadStringCompletedEventArgs a_UploadStringCompletedEventArgs)
 		{
-			// Each finished upload starts a new client to the same URL, which keeps the upload
-			// loop running until Stop clears these flags.
+			if (a_UploadStringCompletedEventArgs.Error != null)
+			{
+				if (!a_UploadStringCompletedEventArgs.Cancelled)
+				{
+					var l_FailedClient = FindSpeedTesterClient(a_Sender);
+					var l_OnDownloadUrlFailed = OnDownloadUrlFailed;
+					if (l_FailedClient != null && l_OnDownloadUrlFailed != null)
+					{
+						var l_WebException = a_UploadStringCompletedEventArgs.Error as WebException;
+						var l_HttpWebResponse = l_WebException != null ? l_WebException.Response as HttpWebResponse : null;
+						if (l_HttpWebResponse != null)
+						{
+							l_OnDownloadUrlFailed(l_FailedClient.Url, l_HttpWebResponse.StatusCode, l_HttpWebResponse.StatusDescription);
+						}
+						else
+						{
+							l_OnDownloadUrlFailed(l_FailedClient.Url, default(HttpStatusCode), a_UploadStringCompletedEventArgs.Error.Message);
+						}
+					}
+				}
+				return;
+			}
+
+			// Each successfully finished upload starts a new client to the same URL, which keeps
+			// the upload loop running until Stop clears these flags.
 			if (_KeepTestRunning && _TestRuns)
 			{
 				var l_SpeedTesterClient = FindSpeedTesterClient(a_Sender);
