@@ -128,13 +128,14 @@ namespace NetCheck.UserControls
             if (l_Email.IsNotNullOrEmpty())
             {
                 // Sending runs on a pool thread, so the callback may arrive off the UI thread.
+                var l_Body = this.CreateActivityLog();
                 ThreadPool.QueueUserWorkItem(o =>
                     {
                         var l_ValreLinClient = AppBase.ValreLin;
                         var l_EmailSendRequest = new ValreLin.WindowsPhone71Client.EmailSendRequest
                             {
                                 Subject = AppInfo.NameAndVersion + " " + AppText.Instance.ActivityEmailedSubject,
-                                Body = this.CreateActivityLog(),
+                                Body = l_Body,
                                 ServiceName = "mail@mailservice.example",
                                 ToEmails = new List<String>
                                     {
