@@ -213,7 +213,7 @@ namespace NetCheck.UserControls
 
             // A network change during a running test makes its results meaningless, so the test is
             // stopped and the partial graph discarded.
-            if (_SpeedTesterDownload != null)
+            if (SpeedTestRuns)
             {
                 PageBase.ShowPopupMessage(new PopupMessageParams
                 {
