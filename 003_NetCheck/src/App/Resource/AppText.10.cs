@@ -34,7 +34,7 @@ namespace App.Resource
             PivotItemLog              = "Günlük";
             PivotItemActivity         = "Etkinlik";
             StatusChecking            = "Ağ Hizmetleri denetleniyor...";
-            StatusNoHttp              = "HTTP Bağlantı!";
+            StatusNoHttp              = "HTTP bağlantısı yok!";
             StatusNoHttps             = "HTTPS bağlantısı yok!";
             StatusNoInternet          = "Hiçbir Internet bağlantısı!";
             StatusLowSpeed            = "Yüksek hızda internet sadece!";
@@ -49,7 +49,7 @@ namespace App.Resource
             StatusLogMobileInterface  = "Telefon arabirim adı: ";
             StatusLogMobileOperator   = "Cep telefonu operatörü: ";
             StatusLogMobileTech       = "Mobil teknoloji: ";
-            StatusLogMobileNo         = "Mobil veri bağlantı!";
+            StatusLogMobileNo         = "Mobil veri bağlantısı yok!";
             StatusLogMobileType       = "Mobil bağlantı türü: ";
             // The StatusLog texts without a trailing colon are complete sentences that stand alone
             // as a log line.

@@ -32,7 +32,7 @@ namespace App.Resource
 
             StatusChecking = "การตรวจสอบเครือข่ายบริการ...";
             StatusNoHttp = "เชื่อมต่อ HTTP ไม่มี";
-            StatusNoHttps = "เชื่อมต่อ HTTPS";
+            StatusNoHttps = "เชื่อมต่อ HTTPS ไม่มี";
             StatusNoInternet = "เชื่อมต่ออินเทอร์เน็ตไม่มี";
             StatusLowSpeed = "ต่ำเร็วอินเทอร์เน็ตเท่านั้น";
             StatusAllAvailable = "อินเทอร์เน็ตบริการทั้งหมดพร้อมใช้งาน";
@@ -195,7 +195,7 @@ namespace App.Resource
             StatusChecking = "التحقق من خدمات الشبكة...";
             StatusNoHttp = "لا يوجد اتصال HTTP!";
             StatusNoHttps = "لا يوجد اتصال HTTPS!";
-            StatusNoInternet = "أي اتصال بالإنترنت!";
+            StatusNoInternet = "لا يوجد اتصال بالإنترنت!";
             StatusLowSpeed = "انخفاض سرعة الإنترنت فقط!";
             StatusAllAvailable = "جميع خدمات الإنترنت المتاحة.";
             StatusLogMobileConnected = "توصيل شبكة للهاتف المحمول.";
