@@ -92,6 +92,20 @@ namespace NetCheck.Tests
             }
         }
 
+        [Fact]
+        public void BrokenUploadUrlIsNotPostedAgainAndANetworkChangeStopsTheUpload()
+        {
+            using (var l_Service = new ServiceRun("{\"AppData\": {\"UploadUrls\": \"{Service}gone/1\"}}"))
+            {
+                var l_Output = Run(l_Service, new[] { "uncheck CheckBoxDownload", "check CheckBoxUpload" }, s_Start, new[] { "network wifi", "wait 2" });
+
+                Assert.Contains("TextBlockStartStop: Stop test now!", After(l_Output, "wait 2"));
+                var l_Changed = After(l_Output, "wait 2", 2);
+                Assert.Contains("TextBlockHeader: Network change!", l_Changed);
+                Assert.Contains("TextBlockStartStop: Run speed test now", l_Changed);
+            }
+        }
+
         [Theory]
         [InlineData(512000, "500.0 Kb/sec")]
         [InlineData(1572864, "1.50 Mb/sec")]

@@ -69,13 +69,15 @@ namespace NetCheck.Tests
         }
 
         [Theory]
-        [InlineData("WebAdressHttps=https://127.0.0.1:1/probe", "TextBlockNoHttps: No HTTPS connection!", "TextBlockHeader: Help for no HTTPS connection")]
-        [InlineData("DnsProbeHost={0}.dns-probe.example", "TextBlockNoInternet: No Internet connection!", null)]
-        public void FailingProbeGivesItsState(string a_Set, string a_State, string a_Help)
+        [InlineData("WebAdressHttps=https://127.0.0.1:1/probe", "TextBlockNoHttps: No HTTPS connection!", "TextBlockHeader: Help for no HTTPS connection", "EN - English")]
+        [InlineData("DnsProbeHost={0}.dns-probe.example", "TextBlockNoInternet: No Internet connection!", null, "EN - English")]
+        [InlineData("DnsProbeHost={0}.dns-probe.example", "TextBlockNoInternet: 인터넷 연결 없음!", null, "KO - Korean")]
+        public void FailingProbeGivesItsState(string a_Set, string a_State, string a_Help, string a_Language)
         {
             using (var l_Service = new ServiceRun())
             {
                 var l_Output = PhoneShellRun.RunWithService(l_Service, PhoneShellRun.NewStorage(), new[] { a_Set },
+                    "select PivotMain PivotItemSettings", "select ListPickerLanguage " + a_Language, "select PivotMain PivotItemOverview",
                     "wait 6", a_Help == null ? "screen" : "tap ButtonNoHttpsHelp");
 
                 var l_Checked = After(l_Output, "wait 6");
