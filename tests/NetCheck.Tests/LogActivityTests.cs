@@ -8,7 +8,7 @@ using Xunit;
 
 namespace NetCheck.Tests
 {
-    /// <summary>The log page (job 8) and the activity page (job 9) against the replacement service.</summary>
+    /// <summary>The log page and the activity page against the replacement service.</summary>
     public class LogActivityTests
     {
         private static readonly CultureInfo s_Us = CultureInfo.GetCultureInfo("en-US");

@@ -21,7 +21,7 @@ namespace NetCheck.Tests
             return l_End < 0 ? a_Output.Substring(l_Start) : a_Output.Substring(l_Start, l_End - l_Start);
         }
 
-        // ---- job 10: settings ----
+        // ---- settings ----
 
         [Fact]
         public void SettingsAndLanguageAreStoredAndShownAgainAfterRestart()
@@ -78,7 +78,7 @@ namespace NetCheck.Tests
             }
         }
 
-        // ---- job 11: about ----
+        // ---- about ----
 
         [Fact]
         public void AboutShowsTrialAndOpensStoreFeedbackAndEmail()
@@ -111,7 +111,7 @@ namespace NetCheck.Tests
             Assert.Equal(a_Opens, l_Screen.Contains("ScrollViewDevLog"));
         }
 
-        // ---- job 17: lifecycle ----
+        // ---- lifecycle ----
 
         [Fact]
         public void DeactivateActivateLockUnlockAndCloseKeepCountsAndActiveTime()
@@ -125,7 +125,7 @@ namespace NetCheck.Tests
             Assert.InRange(l_Active, TimeSpan.FromMilliseconds(1), TimeSpan.FromSeconds(2.5));
         }
 
-        // ---- job 18: popups ----
+        // ---- popups ----
 
         [Fact]
         public void BackClosesTheOpenPopupAndFeedbackBoxBeforeTheApp()

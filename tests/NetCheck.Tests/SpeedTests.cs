@@ -13,7 +13,7 @@ using Xunit;
 
 namespace NetCheck.Tests
 {
-    /// <summary>The speed test and its log entry (jobs 6 and 7) against the replacement service, and the rules its graph rests on.</summary>
+    /// <summary>The speed test and its log entry against the replacement service, and the rules its graph rests on.</summary>
     public class SpeedTests
     {
         private static readonly string[] s_ToSpeedPivot = { "wait 6", "tap ButtonCloseCancel", "wait 1", "tap ButtonSpeedTest" };

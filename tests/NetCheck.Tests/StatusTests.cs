@@ -3,7 +3,7 @@ using Xunit;
 
 namespace NetCheck.Tests
 {
-    /// <summary>The network status check (jobs 2 to 5) against the replacement service.</summary>
+    /// <summary>The network status check against the replacement service.</summary>
     public class StatusTests
     {
         private static string After(string a_Output, string a_Command)

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace NetCheck.Tests
 {
-    /// <summary>Developer log, unhandled exceptions, trial and reminders, version update, settings from the service (jobs 12 to 16).</summary>
+    /// <summary>Developer log, unhandled exceptions, trial and reminders, version update, settings from the service.</summary>
     public class TrialExceptionTests
     {
         private static readonly string[] s_OpenDevLog =
