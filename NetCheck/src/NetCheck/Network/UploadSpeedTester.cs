@@ -49,7 +49,7 @@ namespace NetCheck.Network
 			_KeepTestRunning = true;
 			_IsFirstValue = true;
 
-			_RandomUploadBlock = CreadeRandomBytes(a_BlockSize);
+			_RandomUploadBlock = CreateRandomBytes(a_BlockSize);
 			// The base64 text is cut to the block length, so the posted string has as many
 			// characters as the random block has bytes. A 262144-byte block encodes to 349528
 			// characters and is cut to 262144.
@@ -323,7 +323,7 @@ namespace NetCheck.Network
 			}
 		}
 
-		private byte[] CreadeRandomBytes(int a_Size)
+		private byte[] CreateRandomBytes(int a_Size)
 		{
 			// Only the low 32 bits of the tick count are kept, and the cast to int may give a
 			// negative seed.
