@@ -185,13 +185,13 @@ namespace NetCheck
 
 
             // Average and max are added as a pair, both gated on the average alone.
-            if (a_LogSpeedTestData.LastDownloaAverageBytesPerSec > 0)
+            if (a_LogSpeedTestData.LastDownloadAverageBytesPerSec > 0)
                 {
                 logItem.TextBlocks.Add(
                     new LogTextItem()
                         {
                         Label = AppText.Instance.LogDownload,
-                        Value = SpeedCheckUserControl.GetSpeedString(a_LogSpeedTestData.LastDownloaAverageBytesPerSec)
+                        Value = SpeedCheckUserControl.GetSpeedString(a_LogSpeedTestData.LastDownloadAverageBytesPerSec)
                         });
 
                 logItem.TextBlocks.Add(

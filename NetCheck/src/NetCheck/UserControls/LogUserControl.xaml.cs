@@ -28,7 +28,7 @@ namespace NetCheck.UserControls
         public int BandwidthInKb;
 
         public double LastDownloadMaxBytesPerSec;
-        public double LastDownloaAverageBytesPerSec;
+        public double LastDownloadAverageBytesPerSec;
         public double LastUploadMaxBytesPerSec;
         public double LastUploadAverageBytesPerSec;
     }

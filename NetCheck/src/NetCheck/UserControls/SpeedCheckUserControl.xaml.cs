@@ -185,7 +185,7 @@ namespace NetCheck.UserControls
             _SampleNumber = 0;
             _MinScale = 0;
             _LogSpeedTestDataLastTest.LastDownloadMaxBytesPerSec = 0;
-            _LogSpeedTestDataLastTest.LastDownloaAverageBytesPerSec = 0;
+            _LogSpeedTestDataLastTest.LastDownloadAverageBytesPerSec = 0;
             _LogSpeedTestDataLastTest.LastUploadAverageBytesPerSec = 0;
             _LogSpeedTestDataLastTest.LastUploadMaxBytesPerSec = 0;
 
@@ -512,7 +512,7 @@ namespace NetCheck.UserControls
         {
             // Runs on the tester's thread. Logged values are updated here, and drawing is posted
             // to the UI thread.
-            _LogSpeedTestDataLastTest.LastDownloaAverageBytesPerSec = a_BytePerSec;
+            _LogSpeedTestDataLastTest.LastDownloadAverageBytesPerSec = a_BytePerSec;
             _LogSpeedTestDataLastTest.LastDownloadMaxBytesPerSec = Math.Max(_LogSpeedTestDataLastTest.LastDownloadMaxBytesPerSec, a_BytePerSec);
             Dispatcher.BeginInvoke(() => DrawIntoGraph(a_BytePerSec));
         } //Method
