@@ -268,7 +268,7 @@ namespace NetCheck
 
                     // Bandwidth is always appended for mobile, even when it is zero.
                     internetSource1 = internetSource1
-                        + "/" + Bandwith2String(a_MobileBandwidth);
+                        + "/" + Bandwidth2String(a_MobileBandwidth);
                     internetSource = AppText.Instance.LogMobile 
                         + " " + internetSource1;
                     break;
@@ -283,7 +283,7 @@ namespace NetCheck
         /// Whole-number Kbit below 1000, else integer-divided to mbit: 999 gives "999 Kbit", 1999
         /// gives "1 mbit"; the remainder is dropped.
         /// </summary>
-        private string Bandwith2String(int a_BandwidthInKb)
+        private string Bandwidth2String(int a_BandwidthInKb)
             {
             if (a_BandwidthInKb < 1000)
                 {
@@ -329,7 +329,7 @@ namespace NetCheck
                 logItem.TextBlocks.Add(new LogTextItem()
                     {
                     Label = AppText.Instance.LogWiFiSpeed,
-                    Value = Bandwith2String(a_NicConfig.WirelessBandwidthInKiloBit)
+                    Value = Bandwidth2String(a_NicConfig.WirelessBandwidthInKiloBit)
                     });
                 // Local Wi-Fi IP is optional; null or empty adds no line.
                 if(!string.IsNullOrEmpty(a_WifiLocalIp))

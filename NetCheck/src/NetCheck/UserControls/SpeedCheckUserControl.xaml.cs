@@ -266,7 +266,7 @@ namespace NetCheck.UserControls
                 {
                     ImageMobile.Visibility = Visibility.Visible;
                     TextBlockCurSpeed.Text = string.Empty;
-                    TextBlockMaxSpeed.Text = Bandwith2String(a_BandwidthInKb);
+                    TextBlockMaxSpeed.Text = Bandwidth2String(a_BandwidthInKb);
                     // For mobile and Wi-Fi the reported link bandwidth becomes the graph's
                     // full-scale value; a bandwidth of 0 would make every bar height infinite.
                     _MaxKbPerSec = a_BandwidthInKb;
@@ -277,7 +277,7 @@ namespace NetCheck.UserControls
                 {
                     ImageWifi.Visibility = Visibility.Visible;
                     TextBlockCurSpeed.Text = string.Empty;
-                    TextBlockMaxSpeed.Text = Bandwith2String(a_BandwidthInKb);
+                    TextBlockMaxSpeed.Text = Bandwidth2String(a_BandwidthInKb);
                     _MaxKbPerSec = a_BandwidthInKb;
                     _UploadBlockSize = 128 * 1024;
                     SetTestCondition(NicType.Wireless, MobileTechnology.Unknown);   
@@ -288,9 +288,9 @@ namespace NetCheck.UserControls
 
 
         /// <summary>
-        /// Bandwith2String
+        /// Bandwidth2String
         /// </summary>
-        private String Bandwith2String(Int32 a_BandwidthInKb)
+        private String Bandwidth2String(Int32 a_BandwidthInKb)
         {
             // Integer division truncates: 1500 gives "1 mbit", 999 gives "999 Kbit".
             if (a_BandwidthInKb < 1000)
