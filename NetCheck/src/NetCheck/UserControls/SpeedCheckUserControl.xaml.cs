@@ -415,7 +415,7 @@ namespace NetCheck.UserControls
             else if (CheckBoxUpload.IsChecked == true)
             {
                 ShowStopButton();
-                StartUploadtest();
+                StartUploadTest();
             }
             else
             {
@@ -678,12 +678,12 @@ namespace NetCheck.UserControls
         } //Method
         #endregion
 
-        #region StartUploadtest / OnUploadSpeedReported
+        #region StartUploadTest / OnUploadSpeedReported
 
         /// <summary>
-        /// StartUploadtest
+        /// StartUploadTest
         /// </summary>
-        private void StartUploadtest()
+        private void StartUploadTest()
         {
             // The download tester is stopped and cleared before the upload begins, so
             // DrawIntoGraph treats later download reports as stale.
@@ -695,14 +695,14 @@ namespace NetCheck.UserControls
 
             // Upload setup runs on a pool thread, so every UI access inside it has to go through
             // the dispatcher.
-            ThreadPool.QueueUserWorkItem(o => StartUploadtestAsync());
+            ThreadPool.QueueUserWorkItem(o => StartUploadTestAsync());
         } //Method
 
 
         /// <summary>
-        /// StartUploadtestAsync
+        /// StartUploadTestAsync
         /// </summary>
-        private void StartUploadtestAsync()
+        private void StartUploadTestAsync()
         {
             if (_UploadUrls == null || _UploadUrls.Count == 0)
             {
@@ -746,7 +746,7 @@ namespace NetCheck.UserControls
             }
 
             GetRandomUploadUrlBlock(urlList);
-            StartUploadtestAsync();
+            StartUploadTestAsync();
         } //Method
 
 
@@ -798,7 +798,7 @@ namespace NetCheck.UserControls
         /// </summary>
         private void SwitchToUpload()
         {
-            // This stops the download here; StartUploadtest repeats the check and finds nothing
+            // This stops the download here; StartUploadTest repeats the check and finds nothing
             // left to stop.
             if (_SpeedTesterDownload != null)
             {
@@ -807,7 +807,7 @@ namespace NetCheck.UserControls
             }             
 
             ShowStopButton();
-            StartUploadtest();
+            StartUploadTest();
         } //Method
 
         /// <summary>
