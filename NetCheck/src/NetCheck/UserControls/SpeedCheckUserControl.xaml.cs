@@ -450,9 +450,9 @@ namespace NetCheck.UserControls
             // callback.
             Dispatcher.BeginInvoke(() => ButtonLog.IsEnabled = false);
             _SpeedTesterDownload = new DownloadSpeedTester();
-            _SpeedTesterDownload.OnDownloadSpeedReport += DownloadSpeedTesterDownloadOnDownloadOnDownloadSpeedReport;
-            _SpeedTesterDownload.OnDownloadSpeedTestStopped += DownloadSpeedTesterDownloadOnDownloadOnDownloadSpeedTestStopped;
-            _SpeedTesterDownload.OnDownloadUrlFailed += SpeedTesterDownloadOnDownloadOnDownloadUrlFailed;
+            _SpeedTesterDownload.OnDownloadSpeedReport += SpeedTesterDownloadOnDownloadSpeedReport;
+            _SpeedTesterDownload.OnDownloadSpeedTestStopped += SpeedTesterDownloadOnDownloadSpeedTestStopped;
+            _SpeedTesterDownload.OnDownloadUrlFailed += SpeedTesterDownloadOnDownloadUrlFailed;
             _SpeedTesterDownload.SetUrls(_DownloadUrls);
             _SpeedTesterDownload.Start();
         } //Method
@@ -508,7 +508,7 @@ namespace NetCheck.UserControls
         /// <summary>
         /// DownloadSpeedReported
         /// </summary>
-        private void DownloadSpeedTesterDownloadOnDownloadOnDownloadSpeedReport(Double a_BytePerSec)
+        private void SpeedTesterDownloadOnDownloadSpeedReport(Double a_BytePerSec)
         {
             // Runs on the tester's thread. Logged values are updated here, and drawing is posted
             // to the UI thread.
@@ -521,14 +521,14 @@ namespace NetCheck.UserControls
         /// <summary>
         /// DownloadSpeedTestStopped
         /// </summary>
-        private void DownloadSpeedTesterDownloadOnDownloadOnDownloadSpeedTestStopped()
+        private void SpeedTesterDownloadOnDownloadSpeedTestStopped()
         {
         } //Method
 
         /// <summary>
-        /// SpeedTesterDownloadOnDownloadOnDownloadUrlFailed
+        /// SpeedTesterDownloadOnDownloadUrlFailed
         /// </summary>
-        private void SpeedTesterDownloadOnDownloadOnDownloadUrlFailed(String a_Url, HttpStatusCode a_HttpStatusCode, string a_HttpStatusDescription)
+        private void SpeedTesterDownloadOnDownloadUrlFailed(String a_Url, HttpStatusCode a_HttpStatusCode, string a_HttpStatusDescription)
         {
             // A failing server ends the test, and a different block is picked so the next start
             // uses another server.
@@ -715,8 +715,8 @@ namespace NetCheck.UserControls
             _SpeedTesterUpload = new UploadSpeedTester();
             _SpeedTesterUpload.SetUrls(_UploadUrls);
             _SpeedTesterUpload.OnDownloadSpeedReport += UploadSpeedTesterSpeedReport;
-            _SpeedTesterUpload.OnDownloadSpeedTestStopped += DownloadSpeedTesterUploadOnDownloadOnDownloadSpeedTestStopped;
-            _SpeedTesterUpload.OnDownloadUrlFailed += SpeedTesterUploadOnDownloadOnDownloadUrlFailed;
+            _SpeedTesterUpload.OnDownloadSpeedTestStopped += SpeedTesterUploadOnDownloadSpeedTestStopped;
+            _SpeedTesterUpload.OnDownloadUrlFailed += SpeedTesterUploadOnDownloadUrlFailed;
             // The block size comes from the active test condition, from 8 KB on GPRS to 128 KB on
             // faster links.
             _SpeedTesterUpload.Start(_UploadBlockSize);
@@ -775,16 +775,16 @@ namespace NetCheck.UserControls
         } //Method
 
         /// <summary>
-        /// DownloadSpeedTesterUploadOnDownloadOnDownloadSpeedTestStopped
+        /// SpeedTesterUploadOnDownloadSpeedTestStopped
         /// </summary>
-        private void DownloadSpeedTesterUploadOnDownloadOnDownloadSpeedTestStopped()
+        private void SpeedTesterUploadOnDownloadSpeedTestStopped()
         {
         } //Method
 
         /// <summary>
-        /// SpeedTesterUploadOnDownloadOnDownloadUrlFailed
+        /// SpeedTesterUploadOnDownloadUrlFailed
         /// </summary>
-        private void SpeedTesterUploadOnDownloadOnDownloadUrlFailed(String a_Url, HttpStatusCode a_HttpStatusCode, String a_HttpStatusDescription)
+        private void SpeedTesterUploadOnDownloadUrlFailed(String a_Url, HttpStatusCode a_HttpStatusCode, String a_HttpStatusDescription)
         {
         } //Method
 
