@@ -239,7 +239,7 @@ namespace NetCheck.UserControls
         }
 
 		// not main thread -> access UI requires dispatcher
-		private void HttpCheckTimer(object a_Sate)
+		private void HttpCheckTimer(object a_State)
 		{
 			// The timer callback comes on a pool thread; the method re-posts itself to the
 			// dispatcher with a null state, and the second pass then takes the path below.
