@@ -551,10 +551,10 @@ namespace NetCheck.UserControls
         case NicConfigProperty.WirelessBandwidthInKiloBit:
           // Wi‑Fi bandwidth arrives in kbit and is logged in whole mbit by integer division. For
           // example, 54000 becomes "54 mbit", and anything below 1000 becomes "0 mbit".
-          int lWirlessSpeed = (int)a_NewValue;
-          if (lWirlessSpeed > 0)
+          int lWirelessSpeed = (int)a_NewValue;
+          if (lWirelessSpeed > 0)
           {
-            this.ReportActivity(AppText.Instance.StatusLogWifiSpeed + (lWirlessSpeed / 1000) + " mbit");
+            this.ReportActivity(AppText.Instance.StatusLogWifiSpeed + (lWirelessSpeed / 1000) + " mbit");
           }
           break;
         case NicConfigProperty.WirelessInterfaceName:
