@@ -160,13 +160,13 @@ namespace NetCheck.Network
 					return;
 				}
 
-				var l_BytesReceived = a_UploadProgressChangedEventArgs.BytesSent;
+				var l_BytesSent = a_UploadProgressChangedEventArgs.BytesSent;
 				l_SpeedTesterClient.BytesTransferred = a_UploadProgressChangedEventArgs.BytesSent;
 
 				long l_TotalBytesTransferred;
 				lock (_TotalBytesTransferredLock)
 				{
-					_TotalBytesTransferred += l_BytesReceived;
+					_TotalBytesTransferred += l_BytesSent;
 					l_TotalBytesTransferred = _TotalBytesTransferred;
 				}
 
