@@ -737,15 +737,15 @@ namespace NetCheck.UserControls
       this.WriteText(">" + lInterfaceInfo + ">" + a_Result.NetworkErrorCode + ">" + lIpInfo);
     }
 
-    private void DumpNic(int l_Index, Microsoft.Phone.Net.NetworkInformation.NetworkInterfaceInfo a_NetworkInterfaceInfo)
+    private void DumpNic(int a_Index, Microsoft.Phone.Net.NetworkInformation.NetworkInterfaceInfo a_NetworkInterfaceInfo)
     {
-      this.WriteText(l_Index + ":InterfaceName: " + a_NetworkInterfaceInfo.InterfaceName);
-      this.WriteText(l_Index + ":Description: " + a_NetworkInterfaceInfo.Description);
-      this.WriteText(l_Index + ":Characteristics: " + a_NetworkInterfaceInfo.Characteristics);
-      this.WriteText(l_Index + ":Bandwidth: " + a_NetworkInterfaceInfo.Bandwidth);
-      this.WriteText(l_Index + ":InterfaceState: " + a_NetworkInterfaceInfo.InterfaceState);
-      this.WriteText(l_Index + ":InterfaceType: " + a_NetworkInterfaceInfo.InterfaceType);
-      this.WriteText(l_Index + ":InterfaceSubtype: " + a_NetworkInterfaceInfo.InterfaceSubtype);
+      this.WriteText(a_Index + ":InterfaceName: " + a_NetworkInterfaceInfo.InterfaceName);
+      this.WriteText(a_Index + ":Description: " + a_NetworkInterfaceInfo.Description);
+      this.WriteText(a_Index + ":Characteristics: " + a_NetworkInterfaceInfo.Characteristics);
+      this.WriteText(a_Index + ":Bandwidth: " + a_NetworkInterfaceInfo.Bandwidth);
+      this.WriteText(a_Index + ":InterfaceState: " + a_NetworkInterfaceInfo.InterfaceState);
+      this.WriteText(a_Index + ":InterfaceType: " + a_NetworkInterfaceInfo.InterfaceType);
+      this.WriteText(a_Index + ":InterfaceSubtype: " + a_NetworkInterfaceInfo.InterfaceSubtype);
 
     }
 
