@@ -251,26 +251,26 @@ namespace NetCheck
 
                     // Mobile defaults to 3G unless the technology is Mobile_2G or Mobile_4G; e.g.
                     // Mobile_4G, known subtype, 12000 Kb gives "<LogMobile> 4G/<subtype>/12 mbit".
-                    string internetSource1 = "3G";
+                    string mobileSource = "3G";
                     if (a_MobileTechnology == MobileTechnology.Mobile_2G)
                         {
-                        internetSource1 = "2G";
+                        mobileSource = "2G";
                         }
                     if (a_MobileTechnology == MobileTechnology.Mobile_4G)
                         {
-                        internetSource1 = "4G";
+                        mobileSource = "4G";
                         }
                     if (a_MobileSubType != MobileSubType.Unknown)
                         {
-                        internetSource1 = internetSource1
+                        mobileSource = mobileSource
                             + "/" + StatusControl.MobileTypeToString(a_MobileSubType);
                         }
 
                     // Bandwidth is always appended for mobile, even when it is zero.
-                    internetSource1 = internetSource1
+                    mobileSource = mobileSource
                         + "/" + Bandwidth2String(a_MobileBandwidth);
                     internetSource = AppText.Instance.LogMobile 
-                        + " " + internetSource1;
+                        + " " + mobileSource;
                     break;
                 }
             return internetSource;
