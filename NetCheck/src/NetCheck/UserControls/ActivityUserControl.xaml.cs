@@ -65,14 +65,14 @@ namespace NetCheck.UserControls
             _ActivityItems.Add(new ActivityItem {LogTime = now, LogText = a_Text});
 
             var l_SubtleBrush = Resources["PhoneSubtleBrush"] as Brush;
-            var l_SupperSmallFontSize = 14d;
+            var l_SuperSmallFontSize = 14d;
             // "T" and "D" give the long time and long date patterns of the current language's
             // culture.
             var l_Culture = new System.Globalization.CultureInfo(CommonText.Instance.LanguageCode2Culture(CommonText.Instance.CurrentLanguageCode.ToUpper()));
             var l_Time = now.ToString("T", l_Culture);
             var l_Date = now.ToString("D", l_Culture);
-            var l_TimeTextBlock = new TextBlock() {Text = l_Time, FontSize = l_SupperSmallFontSize, Foreground = l_SubtleBrush, HorizontalAlignment = HorizontalAlignment.Left};
-            var l_DateTextBlock = new TextBlock() {Text = l_Date, FontSize = l_SupperSmallFontSize, Foreground = l_SubtleBrush, HorizontalAlignment = HorizontalAlignment.Right};
+            var l_TimeTextBlock = new TextBlock() {Text = l_Time, FontSize = l_SuperSmallFontSize, Foreground = l_SubtleBrush, HorizontalAlignment = HorizontalAlignment.Left};
+            var l_DateTextBlock = new TextBlock() {Text = l_Date, FontSize = l_SuperSmallFontSize, Foreground = l_SubtleBrush, HorizontalAlignment = HorizontalAlignment.Right};
             var l_Grid = new Grid();
             l_Grid.Children.Add(l_TimeTextBlock);
             l_Grid.Children.Add(l_DateTextBlock);
