@@ -87,9 +87,9 @@ namespace NetCheck.UserControls
 					break;
 				case NicType.Wireless:
                     _StatusViewModel.NetworkSource = NetworkSource.Wifi;
-                    // The local address is filled in asynchronously by Callback; a null result
-                    // blanks it.
-                    _MyIPAddress.Find(Callback);
+                    // The local address is filled in asynchronously by
+                    // LocalIpAddressFoundCallback; a null result blanks it.
+                    _MyIPAddress.Find(LocalIpAddressFoundCallback);
 					break;
 				case NicType.Ethernet:
 					_StatusViewModel.NetworkSource = NetworkSource.Usb;
@@ -127,7 +127,7 @@ namespace NetCheck.UserControls
 			}
 		}
 
-        private void Callback(IPAddress a_IpAddress)
+        private void LocalIpAddressFoundCallback(IPAddress a_IpAddress)
         {
             if (a_IpAddress == null)
             {
