@@ -29,7 +29,7 @@ namespace Common.App.Controls
 
         private bool _StopRender;
         private int _SampleIndex;
-        private int l_SampleIndex;
+        private int _ColumnIndex;
 
         public event RenderComplete RenderComplete;
         public event RenderProgress RenderProgress;
@@ -109,7 +109,7 @@ namespace Common.App.Controls
         {
             // Reset here on the worker thread, while RenderSampleUi increments it on the UI
             // thread.
-            l_SampleIndex = 0;
+            _ColumnIndex = 0;
             using (var store = System.IO.IsolatedStorage.IsolatedStorageFile.GetUserStoreForApplication())
             {
                 using (var file = new System.IO.IsolatedStorage.IsolatedStorageFileStream(a_RecordInfo.RawFileName, System.IO.FileMode.Open, System.IO.FileAccess.Read, System.IO.FileShare.ReadWrite, store))
@@ -199,22 +199,22 @@ namespace Common.App.Controls
             int lineBottom = (int)(scale * -sample) + halfHeight;
 
             //Draw this samples line in the appropriate places
-            if (l_SampleIndex < _outputWriteableBitmap.PixelWidth)
+            if (_ColumnIndex < _outputWriteableBitmap.PixelWidth)
             {
                 //We must draw lines with an odd number of pixel widths
-                _outputWriteableBitmap.DrawLine(l_SampleIndex, lineTop, l_SampleIndex, lineBottom, _WaveColour);
-                // Columns past the bitmap width are not drawn, so l_SampleIndex never passes
+                _outputWriteableBitmap.DrawLine(_ColumnIndex, lineTop, _ColumnIndex, lineBottom, _WaveColour);
+                // Columns past the bitmap width are not drawn, so _ColumnIndex never passes
                 // PixelWidth.
-                l_SampleIndex++;
+                _ColumnIndex++;
             }
 
             FlushOutputBitmap();
 
             if (RenderProgress != null)
             {
-                // This reaches 100 only when a_Width matches the bitmap width, since l_SampleIndex
+                // This reaches 100 only when a_Width matches the bitmap width, since _ColumnIndex
                 // stops at PixelWidth.
-                double percent = ((double)l_SampleIndex / (double)a_Width) * 100.0;
+                double percent = ((double)_ColumnIndex / (double)a_Width) * 100.0;
                 RenderProgress(percent);
             }
         }
