@@ -187,12 +187,12 @@ namespace Common.App.Controls
         private void RenderSampleUi(int sample, int a_Width)
         {
             //Background splits the area of the render horizontally ehalf
-            int with = (short)Height - 2;
-            int halfHeight = with / 2;
+            int height = (short)Height - 2;
+            int halfHeight = height / 2;
             //Calculate the scale factor so we know how high up the screen to draw the line
             double scale = ((double)halfHeight / 32768.0) * 0.95;
 
-            // Example: Height 102 gives with 100, halfHeight 50 and scale about 0.00145. A peak of
+            // Example: Height 102 gives height 100, halfHeight 50 and scale about 0.00145. A peak of
             // 32767 then gives lineTop 97 and lineBottom 3, reaching 95% of each half around the
             // centre.
             int lineTop = (int)(scale * sample) + halfHeight;
