@@ -222,8 +222,7 @@ namespace Common.App.Base
             get
             {
                 var version = Version.Parse(AppVersion);
-                var result = AppTitle + " V" + version.Major + "." + version.Minor + "." + version.Revision;
-                return result;
+                return AppTitle + " V" + version.Major + "." + version.Minor + "." + version.Revision;
             }
         }
     }

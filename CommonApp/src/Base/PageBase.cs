@@ -90,8 +90,7 @@ namespace Common.App.Base {
             // makes the "not again" choice no longer apply.
             string l_IsolatedStorageKey = "NotAgain_" + BitConverter.ToInt32(System.Security.Cryptography.MD5.HashData(System.Text.Encoding.UTF8.GetBytes(a_Message)), 0);
             // Stored per app version, so a hidden message shows again after an update.
-            bool l_IsHidden = AppSettingsBase.GetOrSetDefault<bool>(l_IsolatedStorageKey, false, VersionDependency.AppVersion);
-            return l_IsHidden;
+            return AppSettingsBase.GetOrSetDefault<bool>(l_IsolatedStorageKey, false, VersionDependency.AppVersion);
         }
 
         /// <summary>

@@ -179,8 +179,7 @@ namespace Common.App.Controls
             {
                 // Example: (255, 128, 128, 128) gives 0xFF808080. With full alpha the
                 // premultiplied pixel value equals the plain colour.
-                int l_Colour = a_Alpha << 24 | a_Red << 16 | a_Green << 8 | a_Blue;
-                return l_Colour;
+                return a_Alpha << 24 | a_Red << 16 | a_Green << 8 | a_Blue;
             }
         }
 

@@ -328,8 +328,7 @@ namespace Common.App.Controls
                 // Packs alpha, red, green and blue into one int. Example: (255, 0, 127, 255) gives
                 // 0xFF007FFF. With full alpha the premultiplied value that WriteableBitmap pixels
                 // use is the same as the plain colour.
-                int l_Colour = a_Alpha << 24 | a_Red << 16 | a_Green << 8 | a_Blue;
-                return l_Colour;
+                return a_Alpha << 24 | a_Red << 16 | a_Green << 8 | a_Blue;
             }
         }
 

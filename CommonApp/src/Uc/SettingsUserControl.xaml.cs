@@ -346,8 +346,7 @@ namespace Common.App.Uc
             }
             // Pairs are built before sorting, so ordering by Code keeps each code with its own
             // texts.
-            l_Result = l_Result.OrderBy(o => o.Code).ToList();
-            return l_Result;
+            return l_Result.OrderBy(o => o.Code).ToList();
         }
 
         private void RootFrameOnDoubleTap(Object a_Sender, System.Windows.Input.GestureEventArgs a_GestureEventArgs)
