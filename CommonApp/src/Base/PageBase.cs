@@ -396,11 +396,11 @@ namespace Common.App.Base {
         }
 
         private void OtherAppsShowOk(PopupMessageParams a_Obj) {
-            var l_MarketplaceDetailTask = new MarketplaceSearchTask {
+            var l_MarketplaceSearchTask = new MarketplaceSearchTask {
                 ContentType = MarketplaceContentType.Applications,
                 SearchTerms = "Dranevan"
             };
-            l_MarketplaceDetailTask.Show();
+            l_MarketplaceSearchTask.Show();
         }
 
         private void AppRatingRemindOk(PopupMessageParams a_Obj) {
