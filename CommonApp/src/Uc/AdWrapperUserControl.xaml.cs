@@ -214,9 +214,9 @@ namespace Common.App.Uc
 
             // The UI culture name has the form "de-CH", so characters 3 and 4 give the region
             // part, "CH", not the language.
-            var l_LanguageCode = Thread.CurrentThread.CurrentUICulture.Name.Substring(3, 2);
+            var l_RegionCode = Thread.CurrentThread.CurrentUICulture.Name.Substring(3, 2);
 
-            this._MicrosoftAdViewer.CountryOrRegion = l_LanguageCode;
+            this._MicrosoftAdViewer.CountryOrRegion = l_RegionCode;
             this._MicrosoftAdViewer.ApplicationId = AppInfo.MicrosoftAdApplicationId;
             this._MicrosoftAdViewer.AdUnitId = AppInfo.MicrosoftAdUnitId;
 
@@ -275,9 +275,9 @@ namespace Common.App.Uc
             // Get region of this system
             var l_CultureInfo = Thread.CurrentThread.CurrentUICulture;
             //de_CH
-            string l_LanguageCode = l_CultureInfo.Name.Substring(3, 2);
+            string l_RegionCode = l_CultureInfo.Name.Substring(3, 2);
 
-            _SomaAdViewer.Countrycode = l_LanguageCode;
+            _SomaAdViewer.Countrycode = l_RegionCode;
 
             // Attach your Event-Handler to the ad control: The event is thrown every time a new banner is available.
             _SomaAdViewer.NewAdAvailable += SomaAdViewerNewAdAvailable;
