@@ -32,7 +32,7 @@ namespace Common.App.Uc {
 			set { GridAmplifier.Visibility = value ? Visibility.Visible : Visibility.Collapsed; }
 		}
 
-		public bool InineMode {
+		public bool InlineMode {
 			set {
 				Visibility l_Visible = Visibility.Visible;
 				if (value) {
