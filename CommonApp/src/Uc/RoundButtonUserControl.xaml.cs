@@ -38,9 +38,9 @@ namespace Common.App.Uc
 
     public string OuterText { get { return (string)GetValue(OuterTextProperty); } set { SetValue(OuterTextProperty, value); } }
 
-    private static void OnOuterTextPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { ((RoundButtonUserControl)d).OnSomeStringChanged(e); }
+    private static void OnOuterTextPropertyChanged(DependencyObject d, DependencyPropertyChangedEventArgs e) { ((RoundButtonUserControl)d).OnOuterTextChanged(e); }
 
-    protected virtual void OnSomeStringChanged(DependencyPropertyChangedEventArgs e) { TextBlockOuter.Text = e.NewValue as string; }
+    protected virtual void OnOuterTextChanged(DependencyPropertyChangedEventArgs e) { TextBlockOuter.Text = e.NewValue as string; }
 
     public FontFamily OuterFontFamily { get { return TextBlockOuter.FontFamily; } set { TextBlockOuter.FontFamily = value; } }
 
