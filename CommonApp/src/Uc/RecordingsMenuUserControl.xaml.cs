@@ -40,7 +40,7 @@ namespace Common.App.Uc
 
 		public event DeleteRecording DeleteRecording;
 
-		public event DeleteRecording RenameRecording;
+		public event RenameRecording RenameRecording;
 
 		// Methods
 
