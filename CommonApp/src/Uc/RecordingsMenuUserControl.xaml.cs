@@ -274,7 +274,7 @@ namespace Common.App.Uc
 		{
 			// If ShowPopupMessage returns true the delete runs at once as well, so DeleteConfirmed
 			// must not assume it was called by the popup.
-			bool l_Success = PageBase.ShowPopupMessage(new PopupMessageParams
+			bool l_HiddenByUser = PageBase.ShowPopupMessage(new PopupMessageParams
 			{
 				ShowClose = true,
 				AllowBack = true,
@@ -286,7 +286,7 @@ namespace Common.App.Uc
 				OkOrConfirmOrButton1 = DeleteConfirmed,
 			});
 
-			if (l_Success)
+			if (l_HiddenByUser)
 			{
 				DeleteConfirmed(null);
 			}
