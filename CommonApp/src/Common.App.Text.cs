@@ -123,7 +123,7 @@ namespace Common.App
 			RecordDelete = "Löschen";
 			RecordSendEmail = "Über Email-Anhang versenden";
 			RecordSave2Music = "Als Musikdatei speichern";
-			RecordBach = "Zurück";
+			RecordBack = "Zurück";
 			RecordChoose = "Was möchten sie mit dieser Aufnahme machen:";
 			RecordDeleteConfirm = "Aufnahme wirklich löschen?";
 			// This text is the same as RecordSendKeepActive but is kept as its own property, so
@@ -293,7 +293,7 @@ namespace Common.App
 			RecordDelete = "删除";
 			RecordSendEmail = "通过电子邮件附件发送";
 			RecordSave2Music = "将保存为音乐文件";
-			RecordBach = "返回";
+			RecordBack = "返回";
 			RecordChoose = "请选择要与此录制：";
 			RecordDeleteConfirm = "是否确实要删除记录？";
 			RecordConvertKeepActive = "请保持应用程序在前台 ！";
@@ -458,7 +458,7 @@ namespace Common.App
 			RecordDelete = "刪除";
 			RecordSendEmail = "通過電子郵件附件發送";
 			RecordSave2Music = "將保存為音樂檔";
-			RecordBach = "返回";
+			RecordBack = "返回";
 			RecordChoose = "請選擇要與此錄製：";
 			RecordDeleteConfirm = "是否確實要刪除記錄？";
 			RecordConvertKeepActive = "請保持應用程式在前臺 ！";

@@ -118,8 +118,8 @@ namespace Common.App
             RecordDelete = "Hapus";
             RecordSendEmail = "Kirim melalui Email lampiran";
             RecordSave2Music = "Simpan sebagai file musik";
-            // RecordBach holds the same word as Back in all three languages here.
-            RecordBach = "Kembali";
+            // RecordBack holds the same word as Back in all three languages here.
+            RecordBack = "Kembali";
             RecordChoose = "Silahkan memilih apa yang harus dilakukan dengan rekaman ini:";
             RecordDeleteConfirm = "Benar-benar menghapus rekaman?";
             // This has the same wording as RecordSendKeepActive, yet each is assigned separately.
@@ -285,7 +285,7 @@ namespace Common.App
             RecordDelete = "Eliminare";
             RecordSendEmail = "Invia tramite allegato di posta elettronica";
             RecordSave2Music = "Salvare come file musicale";
-            RecordBach = "Indietro";
+            RecordBack = "Indietro";
             RecordChoose = "Si prega di scegliere cosa fare con questa registrazione:";
             RecordDeleteConfirm = "Davvero cancellare la registrazione?";
             // This has the same wording as RecordSendKeepActive.
@@ -445,8 +445,8 @@ namespace Common.App
             RecordDelete = "削除";
             RecordSendEmail = "電子メールの添付ファイル経由で送信します。";
             RecordSave2Music = "音楽ファイルとして保存します。";
-            // RecordBach has the same text as Back.
-            RecordBach = "戻る";
+            // RecordBack has the same text as Back.
+            RecordBack = "戻る";
             RecordChoose = "何でこの記録を行うを選択してください。";
             RecordDeleteConfirm = "本当に、記録を削除しますか。";
             // This has the same wording as RecordSendKeepActive.

@@ -439,7 +439,7 @@ namespace Common.App
             Yes = "نعم";
             No = "لا";
             OK = "موافق";
-            // Back and RecordBach carry the same text here and in the Turkish block, but each must
+            // Back and RecordBack carry the same text here and in the Turkish block, but each must
             // be assigned on its own.
             Back = "مرة أخرى";
             Cancel = "إلغاء الأمر";
@@ -462,7 +462,7 @@ namespace Common.App
             RecordDelete = "حذف";
             RecordSendEmail = "إرسال عبر البريد الإلكتروني المرفق";
             RecordSave2Music = "حفظ كملف الموسيقى";
-            RecordBach = "مرة أخرى";
+            RecordBack = "مرة أخرى";
             RecordChoose = "الرجاء اختيار ما يجب فعله مع هذا التسجيل:";
             RecordDeleteConfirm = "حقاً حذف التسجيل؟";
             // Same wording as RecordSendKeepActive. Both are assigned separately.
@@ -634,7 +634,7 @@ namespace Common.App
             RecordSendEmail = "E-posta eki ile gönderme";
             RecordSave2Music = "Müzik dosyası olarak kaydetme";
             // Same wording as Back above, assigned separately.
-            RecordBach = "Geri";
+            RecordBack = "Geri";
             RecordChoose = "Bu kayıtla birlikte yapılması gerekenler seçiniz:";
             RecordDeleteConfirm = "Gerçekten kayıt silinsin mi?";
             RecordConvertKeepActive = "Lütfen uygulama ön planda tutmak!";

@@ -111,7 +111,7 @@ namespace Common.App {
             Yes = "Ano";
             No = "Ne";
             OK = "Ok";
-            // Back and RecordBach currently hold the same word but are set separately, so the
+            // Back and RecordBack currently hold the same word but are set separately, so the
             // recording view can use a different label without affecting other screens.
             Back = "Zpět";
             Cancel = "Storno";
@@ -133,7 +133,7 @@ namespace Common.App {
             RecordDelete = "Smazat";
             RecordSendEmail = "Odeslat prostřednictvím e-mailu";
             RecordSave2Music = "Uložit jako hudební soubor";
-            RecordBach = "Zpět";
+            RecordBack = "Zpět";
             RecordChoose = "Vyberte si prosím co mám dělat s tímto záznamem:";
             RecordDeleteConfirm = "Opravdu chcete odstranit záznam?";
 
@@ -317,7 +317,7 @@ namespace Common.App {
             RecordDelete = "Slette";
             RecordSendEmail = "Send via E-mail vedhæftet fil";
             RecordSave2Music = "Gem som musikfil";
-            RecordBach = "Tilbage";
+            RecordBack = "Tilbage";
             RecordChoose = "Vælg venligst hvad du skal gøre med denne optagelse:";
             RecordDeleteConfirm = "Virkelig slette optagelsen?";
 
@@ -495,7 +495,7 @@ namespace Common.App {
             RecordDelete = "Verwijderen";
             RecordSendEmail = "Via e-mailbijlage verzenden";
             RecordSave2Music = "Als muziek-bestand opslaan";
-            RecordBach = "Terug";
+            RecordBack = "Terug";
             RecordChoose = "Gelieve te kiezen wat te doen met deze opname:";
             RecordDeleteConfirm = "De opname verwijderen?";
 

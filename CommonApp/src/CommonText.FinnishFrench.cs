@@ -94,7 +94,7 @@ namespace Common.App
           MessageNotAgain = "Älä näytä tätä viestiä uudelleen";
           Language = "Kieli";
 
-          // Plain dialog button captions. Back, RecordBach and Cancel are separate properties even
+          // Plain dialog button captions. Back, RecordBack and Cancel are separate properties even
           // where their text matches, so each is assigned on its own.
           Yes = "Kyllä";
           No = "Ei";
@@ -118,8 +118,8 @@ namespace Common.App
           RecordDelete = "Poista";
           RecordSendEmail = "Lähettää sähköpostin liitetiedostona";
           RecordSave2Music = "Tallenna musiikkitiedoston";
-          // RecordBach is assigned separately from Back, although both hold "Takaisin" here.
-          RecordBach = "Takaisin";
+          // RecordBack is assigned separately from Back, although both hold "Takaisin" here.
+          RecordBack = "Takaisin";
           RecordChoose = "Valitse mitä tehdä nauhoitus:";
           RecordDeleteConfirm = "Todella poistaa äänityksen?";
           // RecordConvertKeepActive and RecordSendKeepActive are assigned separately, even though
@@ -286,7 +286,7 @@ namespace Common.App
           RecordSave2Music = "Enregistrer en tant que fichier musical"; 
           // Carries the same text as Back in French; it is still a separate property and must be
           // set here too.
-          RecordBach = "Précédent";
+          RecordBack = "Précédent";
           RecordChoose = "S'il vous plaît choisir quoi faire avec cet enregistrement :";
           RecordDeleteConfirm = "Vraiment supprimer l'enregistrement ?";
           RecordConvertKeepActive = "S'il vous plaît garder App au premier plan !";

@@ -121,7 +121,7 @@ namespace Common.App
             RecordSendEmail = "Αποστολή μέσω Email attachment";
             RecordSave2Music = "Αποθήκευση ως αρχείου μουσικής";
             // Same text as Back, held in its own entry, so changing Back leaves this one as it is.
-            RecordBach = "Πίσω";
+            RecordBack = "Πίσω";
             RecordChoose = "Παρακαλούμε να επιλέξετε τι να κάνετε με αυτήν την εγγραφή:";
             RecordDeleteConfirm = "Πραγματικά να διαγράψετε την εγγραφή;";
             RecordConvertKeepActive = "Παρακαλώ κρατήστε App σε πρώτο πλάνο!";
@@ -291,7 +291,7 @@ namespace Common.App
             RecordSendEmail = "Keresztül elektronikus levél egybefűzés";
             RecordSave2Music = "Zenei fájl mentése";
             // Same text as Back. It is a separate entry and is edited separately.
-            RecordBach = "Hát";
+            RecordBack = "Hát";
             RecordChoose = "Kérünk válaszd ki, mit kell csinálni ezt a felvételt:";
             RecordDeleteConfirm = "Tényleg törli a felvételt?";
             RecordConvertKeepActive = "Kérjük, tartsa App előtérben!";

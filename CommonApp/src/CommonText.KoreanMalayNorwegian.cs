@@ -121,10 +121,10 @@ namespace Common.App
             RecordDelete = "삭제";
             RecordSendEmail = "전자 우편 부착을 통해 보내기";
             RecordSave2Music = "음악 파일로 저장";
-            // RecordBach is its own property, separate from Back, even though both hold the same
-            // word. The recording screens read RecordBach, so it has to be assigned in each Init
+            // RecordBack is its own property, separate from Back, even though both hold the same
+            // word. The recording screens read RecordBack, so it has to be assigned in each Init
             // method along with Back.
-            RecordBach = "뒤로";
+            RecordBack = "뒤로";
 
             RecordChoose = "이 녹음에 수행할 작업을 선택 하십시오.";
             RecordDeleteConfirm = "정말 녹음 삭제?";
@@ -297,7 +297,7 @@ namespace Common.App
             RecordDelete = "Menghapuskan";
             RecordSendEmail = "Menghantar melalui e-mel lampiran";
             RecordSave2Music = "Simpan sebagai fail muzik";
-            RecordBach = "Belakang";
+            RecordBack = "Belakang";
 
             RecordChoose = "Sila pilih apa yang perlu dilakukan dengan rakaman ini:";
             RecordDeleteConfirm = "Benar-benar menghapuskan rakaman?";
@@ -461,7 +461,7 @@ namespace Common.App
             RecordDelete = "Slette";
             RecordSendEmail = "Sende via e-postvedlegg";
             RecordSave2Music = "Lagre som musikk-fil";
-            RecordBach = "Tilbake";
+            RecordBack = "Tilbake";
 
             RecordChoose = "Velg hva du skal gjøre med denne innspillingen:";
             RecordDeleteConfirm = "Slette innspillingen?";

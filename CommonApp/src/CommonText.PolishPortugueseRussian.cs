@@ -131,7 +131,7 @@ namespace Common.App
             Yes = "Tak";
             No = "Nr";
             OK = "Ok";
-            // Back and RecordBach receive the same text in every language, each through its own
+            // Back and RecordBack receive the same text in every language, each through its own
             // assignment.
             Back = "Wstecz";
             Cancel = "Anuluj";
@@ -155,7 +155,7 @@ namespace Common.App
             // result texts.
             RecordSendEmail = "Wysłać za pośrednictwem maila";
             RecordSave2Music = "Zapisz jako plik muzyczny";
-            RecordBach = "Wstecz";
+            RecordBack = "Wstecz";
             RecordChoose = "Proszę wybrać to, co robić z tego zapisu:";
             RecordDeleteConfirm = "Naprawdę usunąć nagranie?";
             RecordConvertKeepActive = "Proszę zachować aplikacji w planie!";
@@ -329,7 +329,7 @@ namespace Common.App
             RecordDelete = "Excluir";
             RecordSendEmail = "Enviar através de anexo de E-mail";
             RecordSave2Music = "Salvar como arquivo de música";
-            RecordBach = "Voltar";
+            RecordBack = "Voltar";
             RecordChoose = "Por favor, escolha o que fazer com esta gravação:";
             RecordDeleteConfirm = "Realmente apagar a gravação?";
             // RecordConvertKeepActive and RecordSendKeepActive have identical Portuguese text but
@@ -494,7 +494,7 @@ namespace Common.App
             RecordDelete = "Удалить";
             RecordSendEmail = "Отправить по электронной почте вложения";
             RecordSave2Music = "Сохранить как музыкального файла";
-            RecordBach = "Назад";
+            RecordBack = "Назад";
             RecordChoose = "Выберите, пожалуйста, что делать с этой записи:";
             RecordDeleteConfirm = "Действительно удалить запись?";
             RecordConvertKeepActive = "Пожалуйста, держите App на переднем плане!";

@@ -269,14 +269,14 @@ namespace Common.App
         }
 
         /// <summary>
-        /// 获取或设置 RecordBach
+        /// 获取或设置 RecordBack
         /// </summary>
-        public string RecordBach
+        public string RecordBack
         {
-            get { return _RecordBach; }
-            // The property and notification are both named "RecordBach". Any binding has to use
+            get { return _RecordBack; }
+            // The property and notification are both named "RecordBack". Any binding has to use
             // that exact spelling, and renaming one side without the other breaks the link.
-            set { _RecordBach = value; OnPropertyChanged("RecordBach"); }
+            set { _RecordBack = value; OnPropertyChanged("RecordBack"); }
         }
         
         /// <summary>

@@ -120,9 +120,9 @@ namespace Common.App
             RecordDelete= "Eliminar";
             RecordSendEmail= "Enviar por correo electrónico";
             RecordSave2Music= "Guardar como archivo de música";
-            // RecordBach carries the same text as Back in all three languages, but it is a
+            // RecordBack carries the same text as Back in all three languages, but it is a
             // separate property and must be assigned in each method.
-            RecordBach= "Atrás";
+            RecordBack= "Atrás";
             RecordChoose= "Por favor elija qué hacer con esta grabación:";
             RecordDeleteConfirm= "¿Realmente borrar la grabación?";
             // RecordConvertKeepActive and RecordSendKeepActive match in Spanish and Swedish but
@@ -290,7 +290,7 @@ namespace Common.App
             RecordDelete= "Ta bort";
             RecordSendEmail= "Skicka via e-postbilaga";
             RecordSave2Music= "Spara som musikfil";
-            RecordBach= "Tillbaka";
+            RecordBack= "Tillbaka";
             RecordChoose= "Välj vad du ska göra med denna inspelning:";
             RecordDeleteConfirm= "Verkligen radera inspelningen?";
             RecordConvertKeepActive= "Vänligen håll App i förgrunden!";
@@ -448,7 +448,7 @@ namespace Common.App
             RecordSendEmail= "ส่งผ่านอีเมล์ที่แนบมา";
             RecordSave2Music= "บันทึกเป็นแฟ้มเพลง";
             // Same text as Back, as in the other two languages.
-            RecordBach= "ย้อนกลับ";
+            RecordBack= "ย้อนกลับ";
             RecordChoose= "กรุณาเลือกสิ่งที่ต้องทำบันทึกนี้:";
             RecordDeleteConfirm= "ลบการบันทึกจริง ๆ";
             RecordConvertKeepActive= "เก็บโปรแกรมประยุกต์โปรดอยู่เบื้องหน้า";

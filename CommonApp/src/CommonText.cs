@@ -360,7 +360,7 @@ namespace Common.App
         static string _RecordDelete;
         static string _RecordSendEmail;
         static string _RecordSave2Music;
-        static string _RecordBach;
+        static string _RecordBack;
         static string _RecordChoose;
         static string _RecordDeleteConfirm;
         static string _RecordConvertKeepActive;
@@ -561,7 +561,7 @@ public void InitEN()
 	RecordDelete = "Delete";
 	RecordSendEmail = "Send via Email attachment";
 	RecordSave2Music = "Save as Music file";
-	RecordBach = "Back";
+	RecordBack = "Back";
 	RecordChoose = "Please choose what to do with this recording:";
 	RecordDeleteConfirm = "Really delete the recording?";
 	RecordConvertKeepActive = "Please keep App in foreground!";

@@ -66,7 +66,7 @@ namespace Common.App.Uc
 			TextBlockRecordRename.Text = CommonText.Instance.RecordRename;
 			TextBlockRecordSave2Music.Text = CommonText.Instance.RecordSave2Music;
 			TextBlockRecordSendEmail.Text = CommonText.Instance.RecordSendEmail;
-			TextBlockRecordBack.Text = CommonText.Instance.RecordBach;
+			TextBlockRecordBack.Text = CommonText.Instance.RecordBack;
 		}
 
 		private void RecordingRename(object a_Sender, RoutedEventArgs a_E)
