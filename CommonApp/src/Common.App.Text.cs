@@ -86,7 +86,7 @@ namespace Common.App
 			AppTrialStart = "Beginn des Testzeitraums: ";
 			AppTrialDays = "Tage bis zum Ablauf: ";
 
-			AppRetingRemind = "App Bewertungen und Feedback helfen den Autoren eine App besser zu gestalten. Möchten sie diese App bewerten? Danke im Voraus!";
+			AppRatingRemind = "App Bewertungen und Feedback helfen den Autoren eine App besser zu gestalten. Möchten sie diese App bewerten? Danke im Voraus!";
 			AppOtherAppsRemind = "Wir würden ihnen gerne weitere tolle Apps zeigen. Jetzt zum Store wechseln?";
 			AppFullVersionRemind = "Diese App ist auch in einer Werbefreien Version mit zusätzlichen Features verfügbar. Jetzt herunterladen?";
 
@@ -256,7 +256,7 @@ namespace Common.App
 			AppTrialStart = "审判开始日期：";
 			AppTrialDays = "还剩天：";
 
-			AppRetingRemind = "App 评级和反馈，以帮助作者为了使应用程序更好。您想率这个应用程序吗？先谢谢大家 ！";
+			AppRatingRemind = "App 评级和反馈，以帮助作者为了使应用程序更好。您想率这个应用程序吗？先谢谢大家 ！";
 			AppOtherAppsRemind = "我们想向您展示其他伟大的应用程序。切换到商店吗？";
 			AppFullVersionRemind = "这款软件还存在问题的版本免费的广告，并与更多的功能。立即下载吗？";
 
@@ -419,7 +419,7 @@ namespace Common.App
 			AppTrialStart = "審判開始日期：";
 			AppTrialDays = "還剩天：";
 
-			AppRetingRemind = "App 評級和回饋，以説明作者為了使應用程式更好。您想率這個應用程式嗎？先謝謝大家 ！";
+			AppRatingRemind = "App 評級和回饋，以説明作者為了使應用程式更好。您想率這個應用程式嗎？先謝謝大家 ！";
 			AppOtherAppsRemind = "我們想向您展示其他偉大的應用程式。切換到商店嗎？";
 			AppFullVersionRemind = "這款軟體還存在問題的版本免費的廣告，並與更多的功能。立即下載嗎？";
 

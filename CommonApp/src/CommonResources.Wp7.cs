@@ -82,7 +82,7 @@ namespace Common.App
             AppTrialStart = "Tanggal mulai percobaan: ";
             // This keeps the same trailing space as AppUpdateVersionThis.
             AppTrialDays = "Hari tersisa: ";
-            AppRetingRemind = "App rating dan umpan balik membantu penulis untuk membuat aplikasi lebih baik. Apakah Anda ingin untuk tingkat App ini? Thanks in advance!";
+            AppRatingRemind = "App rating dan umpan balik membantu penulis untuk membuat aplikasi lebih baik. Apakah Anda ingin untuk tingkat App ini? Thanks in advance!";
             AppOtherAppsRemind = "Kami ingin menunjukkan kepada Anda aplikasi besar lainnya. Beralih ke toko?";
             AppFullVersionRemind = "Aplikasi ini juga ada dalam versi bebas iklan dan dengan lebih banyak fitur. Download sekarang?";
             AppAdCloseTitle = "Menghapus iklan";
@@ -249,7 +249,7 @@ namespace Common.App
             AppTrialStart = "Data inizio prova: ";
             // This keeps the same trailing space as AppUpdateVersionThis.
             AppTrialDays = "Giorni di sinistra: ";
-            AppRetingRemind = "Feedback e valutazione app aiuta agli autori di fare meglio un'App. Vuoi votare questa App? Grazie in anticipo!";
+            AppRatingRemind = "Feedback e valutazione app aiuta agli autori di fare meglio un'App. Vuoi votare questa App? Grazie in anticipo!";
             AppOtherAppsRemind = "Vorremmo mostrarvi altre grandi applicazioni. Passare al negozio?";
             AppFullVersionRemind = "Questa applicazione esiste anche in una versione gratuita di annunci e con più funzioni. Scarica ora?";
             AppAdCloseTitle = "Rimuovere gli annunci";
@@ -409,7 +409,7 @@ namespace Common.App
             // Like AppUpdateVersionThis, this has no trailing space after the colon.
             AppTrialStart = "試用開始日:";
             AppTrialDays = "日数：";
-            AppRetingRemind = "アプリケーションの評価とフィードバックより良いアプリを作るに著者をことができます。このアプリを評価しますか。事前のおかげで ！";
+            AppRatingRemind = "アプリケーションの評価とフィードバックより良いアプリを作るに著者をことができます。このアプリを評価しますか。事前のおかげで ！";
             AppOtherAppsRemind = "他の偉大なアプリを表示したいです。ストアの切り替えですか？";
             AppFullVersionRemind = "このアプリはまたより多くの機能と広告の無料のバージョンが存在します。今すぐにダウンロードするか？";
             AppAdCloseTitle = "広告を削除します。";

@@ -317,10 +317,10 @@ namespace Common.App
         /// change the property, the string literal and every binding path that refers to it, all
         /// together.
         /// </summary>
-        public string AppRetingRemind
+        public string AppRatingRemind
         {
-            get { return _AppRetingRemind; }
-            set { _AppRetingRemind = value; OnPropertyChanged("AppRetingRemind"); }
+            get { return _AppRatingRemind; }
+            set { _AppRatingRemind = value; OnPropertyChanged("AppRatingRemind"); }
         }
 
         public string AppOtherAppsRemind
@@ -420,7 +420,7 @@ namespace Common.App
             AppTrialStart = "تاريخ بدء المحاكمة: ";
             AppTrialDays = "أيام اليسار: ";
 
-            AppRetingRemind = "تصنيف التطبيق وردود الفعل يساعد المؤلفين جعل تطبيق على نحو أفضل. هل تريد تقييم هذا التطبيق؟ يرجع الفضل في ذلك مسبقاً!";
+            AppRatingRemind = "تصنيف التطبيق وردود الفعل يساعد المؤلفين جعل تطبيق على نحو أفضل. هل تريد تقييم هذا التطبيق؟ يرجع الفضل في ذلك مسبقاً!";
             AppOtherAppsRemind = "نود أن تظهر لك تطبيقات كبيرة أخرى. قم بالتبديل إلى مخزن؟";
 
             AppFullVersionRemind = "هذا التطبيق موجود أيضا في نسخة خالية من الإعلانات، والمزيد من الميزات. تحميل الآن؟";
@@ -595,7 +595,7 @@ namespace Common.App
             AppTrialStart = "Deneme başlangıç tarihi: ";
             AppTrialDays = "Gün kaldı: ";
 
-            AppRetingRemind = "App değerlendirme ve geribildirim yazarlar bir App daha iyi yapmak için yardımcı olur. Bu App oranı istiyor musunuz? Teşekkür peşin!";
+            AppRatingRemind = "App değerlendirme ve geribildirim yazarlar bir App daha iyi yapmak için yardımcı olur. Bu App oranı istiyor musunuz? Teşekkür peşin!";
             AppOtherAppsRemind = "Biz diğer büyük Apps göstermek istiyorum. Mağazaya geçiş?";
 
             AppFullVersionRemind = "Bu App de bir sürüm ücretsiz reklam ve daha fazla özelliklere sahip bulunmaktadır. Şimdi İndir?";

@@ -92,7 +92,7 @@ namespace Common.App {
             // trailing space it would read "Zbývá dní:5".
             AppTrialDays = "Zbývá dní: ";
 
-            AppRetingRemind = "Aplikace hodnocení a zpětná vazba pomáhá autorům vylepšit App. Chcete ohodnotit tuto App? Díky předem!";
+            AppRatingRemind = "Aplikace hodnocení a zpětná vazba pomáhá autorům vylepšit App. Chcete ohodnotit tuto App? Díky předem!";
             AppOtherAppsRemind = "Rádi bychom vám Ukázat další velké aplikace. Přepněte do skladu?";
             AppFullVersionRemind = "Tato aplikace existuje také ve verzi bez reklam a s více funkcemi. Stáhnout nyní?";
 
@@ -278,7 +278,7 @@ namespace Common.App {
             // A value appended here reads, for 5 days, "Dage tilbage: 5".
             AppTrialDays = "Dage tilbage: ";
 
-            AppRetingRemind = "APP rating og feedback hjælper forfattere at gøre en App bedre. Vil du Bedøm denne App? Tak på forhånd!";
+            AppRatingRemind = "APP rating og feedback hjælper forfattere at gøre en App bedre. Vil du Bedøm denne App? Tak på forhånd!";
             AppOtherAppsRemind = "Vi vil gerne vise dig andre store Apps. Skifte til butikken?";
             AppFullVersionRemind = "Denne App findes også i en version, der er fri af annoncer og flere funktioner. Hent nu?";
 
@@ -456,7 +456,7 @@ namespace Common.App {
             // A value appended here reads, for 5 days, "Dagen resterend: 5".
             AppTrialDays = "Dagen resterend: ";
 
-            AppRetingRemind = "App beoordeling en feedback helpt auteurs om een App beter. Wilt u dit App stem? Dank bij voorbaat!";
+            AppRatingRemind = "App beoordeling en feedback helpt auteurs om een App beter. Wilt u dit App stem? Dank bij voorbaat!";
             AppOtherAppsRemind = "Wij willen u andere grote Apps tonen. Overschakelen naar de winkel?";
             AppFullVersionRemind = "Dit App bestaat ook in een versie vrij van advertenties en met meer functies. Nu downloaden?";
 

@@ -81,7 +81,7 @@ namespace Common.App
           // example, "Päivää: 12" for AppTrialDays below.
           AppTrialStart = "Oikeudenkäynnin aloitus: ";
           AppTrialDays = "Päivää: ";
-          AppRetingRemind = "App rating ja palaute auttaa tekemään App paremmin. Haluatko luokitus ohjelmaksi? Kiitos jo etukäteen!";
+          AppRatingRemind = "App rating ja palaute auttaa tekemään App paremmin. Haluatko luokitus ohjelmaksi? Kiitos jo etukäteen!";
           AppOtherAppsRemind = "Haluamme näyttää, toinen erinomainen Apps. Siirry tallentaa?";
           AppFullVersionRemind = "Tämä App on olemassa myös versio ilmainen mainoksia ja enemmän ominaisuuksia. Lataa nyt?";
           AppAdCloseTitle = "Eliminoida Ads";
@@ -250,7 +250,7 @@ namespace Common.App
           // separated from the label.
           AppTrialStart = "Date de début du procès : ";
           AppTrialDays = "Jours à gauche : ";
-          AppRetingRemind = "Vos commentaires et notation de l'app aide les auteurs à faire une application mieux. Vous voulez noter ce $ $ etAPP ? Merci d'avance !";
+          AppRatingRemind = "Vos commentaires et notation de l'app aide les auteurs à faire une application mieux. Vous voulez noter ce $ $ etAPP ? Merci d'avance !";
           AppOtherAppsRemind = "Nous aimerions vous montrer beaucoup d'autres applications. Passer au magasin ?";
           AppFullVersionRemind = "Cette application existe également dans une version gratuite d'annonces et avec plus de fonctionnalités. Télécharger maintenant ?";
           AppAdCloseTitle = "Supprimer des annonces";

@@ -82,7 +82,7 @@ namespace Common.App
             AppTrialStart = "Δίκη ημερομηνία έναρξης: ";
             AppTrialDays = "Ημέρες αριστερός: ";
 
-            AppRetingRemind = "Βαθμολογία app και ανατροφοδότηση βοηθά δημιουργούς να ορίσουν ένα App καλύτερα. Θέλετε να βαθμολογήσετε αυτό το App; Ευχαριστώ μέσα προωθώ!";
+            AppRatingRemind = "Βαθμολογία app και ανατροφοδότηση βοηθά δημιουργούς να ορίσουν ένα App καλύτερα. Θέλετε να βαθμολογήσετε αυτό το App; Ευχαριστώ μέσα προωθώ!";
             AppOtherAppsRemind = "Θα θέλαμε να σας δείξει άλλες μεγάλες εφαρμογές. Μεταβείτε σε κατάστημα;";
             AppFullVersionRemind = "Αυτό το App επίσης υπάρχει σε μια έκδοση χωρίς διαφημίσεις και με περισσότερες δυνατότητες. Κατεβάστε τώρα;";
 
@@ -252,7 +252,7 @@ namespace Common.App
             AppTrialStart = "Tárgyalás kezdete: ";
             AppTrialDays = "Napok bal: ";
 
-            AppRetingRemind = "App Értékelés és visszajelzés segít szerzők készítsünk egy App jobb. Kívánt sebesség ez App? Előre is köszönöm!";
+            AppRatingRemind = "App Értékelés és visszajelzés segít szerzők készítsünk egy App jobb. Kívánt sebesség ez App? Előre is köszönöm!";
             AppOtherAppsRemind = "Szeretnénk, hogy mutassa meg más nagy Apps. Kapcsol-hoz készlet?";
             AppFullVersionRemind = "Ez App egy ingyenes, hirdetések és több jellegét meghatározza-val változat is létezik. Töltse le most?";
 

@@ -85,7 +85,7 @@ namespace Common.App
             // A value joined directly to those sits right against the colon.
             AppTrialStart = "시험 시작일: ";
             AppTrialDays = "일 왼쪽: ";
-            AppRetingRemind = "응용 프로그램 평가 및 피드백 작성자 애플 리 케이 션을 더 좋게 만드는 데 도움이 됩니다. 이 응용 프로그램을 평가 하려면? 사전에 감사!";
+            AppRatingRemind = "응용 프로그램 평가 및 피드백 작성자 애플 리 케이 션을 더 좋게 만드는 데 도움이 됩니다. 이 응용 프로그램을 평가 하려면? 사전에 감사!";
             AppOtherAppsRemind = "우리는 다른 훌륭한 애플 리 케이 션을 표시 하 고 싶습니다. 저장소로 전환?";
             AppFullVersionRemind = "이 애플 리 케이이 션의 광고와 더 많은 기능을 갖춘 무료 버전도 존재합니다. 지금 다운로드?";
             AppAdCloseTitle = "광고를 제거";
@@ -261,7 +261,7 @@ namespace Common.App
             // The trailing space lets the remaining day count follow the label directly, for
             // example "Hari tinggal: 4".
             AppTrialDays = "Hari tinggal: ";
-            AppRetingRemind = "Aplikasi penilaian dan maklum balas membantu penulis untuk membuat apl yang lebih baik. Adakah anda mahu kadar aplikasi ini? Terima kasih terlebih dahulu!";
+            AppRatingRemind = "Aplikasi penilaian dan maklum balas membantu penulis untuk membuat apl yang lebih baik. Adakah anda mahu kadar aplikasi ini? Terima kasih terlebih dahulu!";
             AppOtherAppsRemind = "Kita ingin menunjukkan kepada anda Apps besar lain. Beralih ke kedai?";
             AppFullVersionRemind = "Aplikasi ini juga wujud dalam versi percuma iklan dan dengan ciri-ciri yang lebih banyak. Muat turun sekarang?";
             AppAdCloseTitle = "Keluarkan iklan";
@@ -423,7 +423,7 @@ namespace Common.App
             // The trailing space lets the remaining day count follow the label directly, for
             // example "Dager igjen: 12".
             AppTrialDays = "Dager igjen: ";
-            AppRetingRemind = "App vurdering og tilbakemelding hjelper forfattere å gjøre en App bedre. Vil du rangere denne App? Takk på forhånd!";
+            AppRatingRemind = "App vurdering og tilbakemelding hjelper forfattere å gjøre en App bedre. Vil du rangere denne App? Takk på forhånd!";
             AppOtherAppsRemind = "Vi vil gjerne vise deg andre stor Apps. Bytte til butikken?";
             AppFullVersionRemind = "Det finnes også denne App i en versjon som er fri for annonser og med flere funksjoner. Last ned nå?";
             AppAdCloseTitle = "Fjerne annonser";

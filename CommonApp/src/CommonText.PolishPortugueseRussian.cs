@@ -110,9 +110,9 @@ namespace Common.App
             AppTrialInfo = "Są przy pomocy ten próba wersja tej aplikacji.";
             AppTrialStart = "Data rozpoczęcia procesu: ";
             AppTrialDays = "Pozostało dni: ";
-            AppRetingRemind = "Ocena aplikacji i opinii pomaga autorów do aplikacji lepiej. Czy chcesz ocenić tej aplikacji? Z góry dziękuje!";
+            AppRatingRemind = "Ocena aplikacji i opinii pomaga autorów do aplikacji lepiej. Czy chcesz ocenić tej aplikacji? Z góry dziękuje!";
             AppOtherAppsRemind = "Chcielibyśmy pokazać inne świetne aplikacje. Przełącz się do sklepu?";
-            // AppFullVersionRemind, like AppRetingRemind and AppOtherAppsRemind above, ends with a
+            // AppFullVersionRemind, like AppRatingRemind and AppOtherAppsRemind above, ends with a
             // question in each of the three languages.
             AppFullVersionRemind = "Ta aplikacja istnieje również w wersji reklamy i więcej funkcji. Pobierz teraz?";
 
@@ -293,7 +293,7 @@ namespace Common.App
                 AppTrialStart = "Data de início do julgamento: ";
                 AppTrialDays = "Dias restantes: ";
 
-            AppRetingRemind = "Gabarito e classificação de app ajuda a autores para fazer uma App melhor. Você quer classificar este App? Obrigado antecipadamente!";
+            AppRatingRemind = "Gabarito e classificação de app ajuda a autores para fazer uma App melhor. Você quer classificar este App? Obrigado antecipadamente!";
             AppOtherAppsRemind = "Nós gostaríamos de mostrar-lhe outros grandes Apps. Mudar para a loja?";
             AppFullVersionRemind = "Este aplicativo também existe uma versão livre de anúncios e com mais recursos. Faça o download agora?";
 
@@ -458,7 +458,7 @@ namespace Common.App
             AppTrialInfo = "Вы используете пробную версию этого приложения.";
             AppTrialStart = "Дата начала судебного разбирательства: ";
             AppTrialDays = "Осталось дней: ";
-            AppRetingRemind = "App рейтинг и отзывы помогает авторам сделать приложение лучше. Вы хотите оценить этот App? Спасибо заранее!";
+            AppRatingRemind = "App рейтинг и отзывы помогает авторам сделать приложение лучше. Вы хотите оценить этот App? Спасибо заранее!";
             AppOtherAppsRemind = "Мы хотели бы показать вам другие большие Apps. Перейти в магазин?";
             AppFullVersionRemind = "Этот App также существует в версии без объявлений и с более широкими возможностями. Скачать сейчас?";
 

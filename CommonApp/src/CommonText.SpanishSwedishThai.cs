@@ -85,7 +85,7 @@ namespace Common.App
             AppTrialInfo= "Está utilizando la versión de prueba de esta aplicación.";
             AppTrialStart= "Fecha de inicio de juicio: ";
             AppTrialDays= "Días restantes: ";
-            AppRetingRemind= "Retroalimentación y calificación de aplicación ayuda a los autores para mejorar una aplicación. ¿Quiere usted esta aplicación de la tarifa? Gracias de antemano!";
+            AppRatingRemind= "Retroalimentación y calificación de aplicación ayuda a los autores para mejorar una aplicación. ¿Quiere usted esta aplicación de la tarifa? Gracias de antemano!";
             AppOtherAppsRemind= "Nos gustaría mostrarle otras aplicaciones. ¿Cambiar a la tienda?";
             AppFullVersionRemind=
                 "Esta aplicación también existe en una versión libre de anuncios y con más funciones. ¿Descargar ahora?";
@@ -255,7 +255,7 @@ namespace Common.App
             AppTrialInfo= "Du använder testversionen av denna App.";
             AppTrialStart= "Rättegång startdatum: ";
             AppTrialDays= "Dagar kvar: ";
-            AppRetingRemind= "App rating och feedback hjälper författare att göra en App bättre. Vill du att betygsätta denna App? Tack på förhand!";
+            AppRatingRemind= "App rating och feedback hjälper författare att göra en App bättre. Vill du att betygsätta denna App? Tack på förhand!";
             AppOtherAppsRemind= "Vi vill visa dig andra stora Apps. Växla till butik?";
             // "gratis annonser" here and in AppAdCloseBuyFull stands for the ad-free wording that
             // the Spanish texts use at the same places. Edit them together.
@@ -414,7 +414,7 @@ namespace Common.App
             AppTrialInfo= "คุณกำลังใช้รุ่นทดลองของโปรแกรมประยุกต์นี้";
             AppTrialStart= "เริ่มทดลองใช้วัน: ";
             AppTrialDays= "วันซ้าย: ";
-            AppRetingRemind= "โปรแกรมประยุกต์คะแนนและคำติชมช่วยให้ผู้เขียนทำให้โปรแกรมประยุกต์ดียิ่งขึ้น คุณต้องการจัดอันดับโปรแกรมประยุกต์นี้ ขอบคุณล่วงหน้า";
+            AppRatingRemind= "โปรแกรมประยุกต์คะแนนและคำติชมช่วยให้ผู้เขียนทำให้โปรแกรมประยุกต์ดียิ่งขึ้น คุณต้องการจัดอันดับโปรแกรมประยุกต์นี้ ขอบคุณล่วงหน้า";
             AppOtherAppsRemind= "เราอยากจะแสดง Apps อื่น ๆ มาก สลับไปที่ร้าน";
             AppFullVersionRemind=
                 "โปรแกรมประยุกต์นี้ยังอยู่ในรุ่นฟรี ของโฆษณา และ ด้วยคุณลักษณะเพิ่มเติม ดาวน์โหลด";

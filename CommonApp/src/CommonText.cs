@@ -329,7 +329,7 @@ namespace Common.App
         static string _AppTrialInfo;
         static string _AppTrialStart;
         static string _AppTrialDays;
-        static string _AppRetingRemind;
+        static string _AppRatingRemind;
         static string _AppOtherAppsRemind;
         static string _AppFullVersionRemind;
         static string _AppAdCloseTitle;
@@ -527,7 +527,7 @@ public void InitEN()
 	// below.
 	AppTrialStart = "Trial start date: ";
 	AppTrialDays = "Days left: ";
-	AppRetingRemind = "App rating and feedback helps authors to make an App better. Do you want to rate this App? Thanks in advance!";
+	AppRatingRemind = "App rating and feedback helps authors to make an App better. Do you want to rate this App? Thanks in advance!";
 	AppOtherAppsRemind = "We would like to show you other great Apps. Switch to Store?";
 	AppFullVersionRemind = "This App also exists in a version free of ads and with more features. Download now?";
 	AppAdCloseTitle = "Remove Ads";

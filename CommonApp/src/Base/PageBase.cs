@@ -337,14 +337,14 @@ namespace Common.App.Base {
             // Only the first reminder that qualifies is shown. At launch 12 rating (12 % 3 == 0)
             // wins over full version (12 % 4 == 0); at launch 15 rating beats other apps.
             bool l_ShowRating = AppInfo.ShowRatingReminder &&
-                                !IsMessageHiddenByUser(CommonText.Instance.AppRetingRemind) &&
+                                !IsMessageHiddenByUser(CommonText.Instance.AppRatingRemind) &&
                                 AppBase.ValreLin.LaunchCount % c_RemindRating == 0;
 
             if(l_ShowRating) {
                 var l_PopupMessageParams = new PopupMessageParams {
                     MessageType = MessageType.ConfirmCancel,
                     HeaderText = CommonText.Instance.Reminder,
-                    MessageText = CommonText.Instance.AppRetingRemind,
+                    MessageText = CommonText.Instance.AppRatingRemind,
                     OkOrConfirmOrButton1 = AppRatingRemindOk,
                     AllowBack = true,
                     ShowHideMessage = true,
