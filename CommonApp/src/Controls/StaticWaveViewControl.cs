@@ -214,7 +214,7 @@ namespace Common.App.Controls
             {
                 // This reaches 100 only when a_Width matches the bitmap width, since _ColumnIndex
                 // stops at PixelWidth.
-                double percent = ((double)_ColumnIndex / (double)a_Width) * 100.0;
+                double percent = ((double)_ColumnIndex / a_Width) * 100.0;
                 RenderProgress(percent);
             }
         }
