@@ -182,11 +182,11 @@ namespace Common.App.Uc {
 			
 			long l_Duration = (_CurrentRecordInfo.SizeBytes / 32) + 500; //durationMs, comes in exact
 			double l_Current = l_Duration * a_PositionPercent / 100.0;
-			double l_Current1 = l_Duration - l_Current;
-			TimeSpan l_Span1 = TimeSpan.FromMilliseconds(l_Current);
-			TimeSpan l_Span2 = TimeSpan.FromMilliseconds(l_Current1);
-			TextBlockPlayed.Text = l_Span1.Minutes.ToString("D2") + ":" + l_Span1.Seconds.ToString("D2");
-			TextBlockToBePlayed.Text = "-" + l_Span2.Minutes.ToString("D2") + ":" + l_Span2.Seconds.ToString("D2");
+			double l_Remaining = l_Duration - l_Current;
+			TimeSpan l_PlayedSpan = TimeSpan.FromMilliseconds(l_Current);
+			TimeSpan l_RemainingSpan = TimeSpan.FromMilliseconds(l_Remaining);
+			TextBlockPlayed.Text = l_PlayedSpan.Minutes.ToString("D2") + ":" + l_PlayedSpan.Seconds.ToString("D2");
+			TextBlockToBePlayed.Text = "-" + l_RemainingSpan.Minutes.ToString("D2") + ":" + l_RemainingSpan.Seconds.ToString("D2");
 		}
 
 		private void RawAudioFilePlayerOnLastBlock() {
