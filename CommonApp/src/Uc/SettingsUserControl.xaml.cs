@@ -154,8 +154,8 @@ namespace Common.App.Uc
             for (int i = 0; i < l_ChildrenCount; i++)
             {
                 DependencyObject l_Child = VisualTreeHelper.GetChild(parent, i);
-                var l_Result1 = l_Child as T;
-                if (l_Result1 == null)
+                var l_TypedChild = l_Child as T;
+                if (l_TypedChild == null)
                 {
                     l_Result = FindChild<T>(l_Child, childName);
                     if (l_Result != null)
