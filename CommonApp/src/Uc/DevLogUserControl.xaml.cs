@@ -183,9 +183,8 @@ namespace Common.App.Uc
 
             // create item
             var textBlock = new TextBlock {Text = DateTime.Now.ToLongTimeString() + "  " + a_DevLogItem.Text};
-            var green = new SolidColorBrush(Colors.Green);
             // Info and any other severity fall through to green.
-            var brush = green;
+            var brush = new SolidColorBrush(Colors.Green);
             switch (a_DevLogItem.DevLogSeverity)
             {
                 case DevLogSeverity.Warning:
