@@ -164,11 +164,11 @@ namespace Common.App.Base {
         public static bool ShowPopupMessage(PopupMessageParams a_PopupMessageParams) {
             // Bei Bedarf Thread wechseln in Aufrufenden Thread rettten
             if(!Deployment.Current.Dispatcher.CheckAccess()) {
-                var l_Flag = false;
+                var l_HiddenByUser = false;
                 Deployment.Current.Dispatcher.BeginInvoke(() => {
-                    l_Flag = PageBase.ShowPopupMessage(a_PopupMessageParams);
+                    l_HiddenByUser = PageBase.ShowPopupMessage(a_PopupMessageParams);
                 });
-                return l_Flag;
+                return l_HiddenByUser;
             }
 
             // Handaling of key_hidden
