@@ -170,9 +170,9 @@ namespace Common.App.Controls
             }
         }
 
-        private void RenderSamples(int a_SampleIndex, int a_Width)
+        private void RenderSamples(int a_SampleCount, int a_Width)
         {
-            for (int n = 0; n < a_SampleIndex; n++)
+            for (int n = 0; n < a_SampleCount; n++)
             {
                 RenderSampleUi(_SamplesToRender[n], a_Width);
             }
