@@ -79,7 +79,7 @@ namespace NetCheck.Tests
             using (var l_Service = new ServiceRun())
             {
                 var l_Output = PhoneShellRun.RunApp(s_Example, l_Service, PhoneShellRun.NewStorage(), null,
-                    "tap ...", "tap Send via Email attachment", "wait 3", "type TextBoxEmail user@mail.example", "tap RoundButton1", "wait 3");
+                    "wait 6", "tap ButtonCloseCancel", "tap ...", "tap Send via Email attachment", "wait 3", "type TextBoxEmail user@mail.example", "tap RoundButton1", "wait 3");
 
                 Assert.Contains("TextBlockMessage: The recording was sent successfully.", PhoneShellRun.After(l_Output, "wait 3"));
                 var l_Email = File.ReadAllText(Directory.GetFiles(l_Service.Outbox, "*.eml").Single());
