@@ -44,7 +44,7 @@ namespace Framework.Wp.Net
             System.Net.NetworkInformation.NetworkChange.NetworkAddressChanged += NetworkChangeOnNetworkAddressChanged;
         }
 
-        public void CheckTread()
+        public void CheckThread()
         {
             while (!_StopCheck)
             {
@@ -98,7 +98,7 @@ namespace Framework.Wp.Net
             if (_CheckThread == null || !_CheckThread.IsAlive)
             {
                 _AutoResetEvent = new AutoResetEvent(false);
-                _CheckThread = new Thread(CheckTread);
+                _CheckThread = new Thread(CheckThread);
                 _CheckThread.Start();
             }
             else
