@@ -40,7 +40,7 @@ namespace Framework.Audio
             var l_HttpClient = new HttpClient
             {
                 WebAdress = WebAdressRawAudio2Mp3 + "?id=" + _ConversionId + "&rate=" + _SampleRate + "&last=" + (l_Last ? "1" : "0"),
-                NoDistatch = true,
+                NoDispatch = true,
                 Context = l_Length,
             };
             l_HttpClient.DownloadCompleted += HttpClientOnDownloadCompleted;

@@ -112,7 +112,7 @@ namespace Framework.Internet
         /// <summary>
         /// Callback direkt aufrufen, ohne in den UI Thread zu dispatchen
         /// </summary>
-        public bool NoDistatch { get; set; }
+        public bool NoDispatch { get; set; }
 
         /// <summary>
         /// Gibt den Context des Webrequests an
@@ -533,9 +533,9 @@ namespace Framework.Internet
             if (DownloadCompleted != null)
             {
                 //Ohne Dispatch direkt im aktuellen Thread aufrufen
-                if (NoDistatch)
+                if (NoDispatch)
                 {
-                    // With NoDistatch the handler runs on the network callback thread and must not
+                    // With NoDispatch the handler runs on the network callback thread and must not
                     // touch UI elements directly.
                     DownloadCompleted(this, a_DownloadCompletedEventArgs);                
 
