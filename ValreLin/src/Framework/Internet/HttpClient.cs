@@ -326,9 +326,9 @@ namespace Framework.Internet
                 {
                     // Success stays false here, so CompleteCallback may start the fallback
                     // address.
-                    DownloadCompletedEventArgs l_DownloadCompetedEventArgs = new DownloadCompletedEventArgs();
-                    l_DownloadCompetedEventArgs.StatusMessage = "Exception while creating POST request stream: " + e.Message;
-                    CompleteCallback(l_DownloadCompetedEventArgs);
+                    DownloadCompletedEventArgs l_DownloadCompletedEventArgs = new DownloadCompletedEventArgs();
+                    l_DownloadCompletedEventArgs.StatusMessage = "Exception while creating POST request stream: " + e.Message;
+                    CompleteCallback(l_DownloadCompletedEventArgs);
                 }
             }
             else
@@ -389,9 +389,9 @@ namespace Framework.Internet
             {
                 // Failures while writing are reported with Success false and StatusCode 0, which
                 // can trigger the fallback.
-                DownloadCompletedEventArgs l_DownloadCompetedEventArgs = new DownloadCompletedEventArgs();
-                l_DownloadCompetedEventArgs.StatusMessage = "Exception while sending request data: " + e.Message;
-                CompleteCallback(l_DownloadCompetedEventArgs);
+                DownloadCompletedEventArgs l_DownloadCompletedEventArgs = new DownloadCompletedEventArgs();
+                l_DownloadCompletedEventArgs.StatusMessage = "Exception while sending request data: " + e.Message;
+                CompleteCallback(l_DownloadCompletedEventArgs);
             }
         }
         protected void ResponseReady(System.IAsyncResult a_AsyncResult)
