@@ -71,7 +71,7 @@ namespace ValreLin.WindowsPhone71Client.Internal
             {
                 s_EventsRegistered = true;
                 // Resetting the mark drops the time between type load and registration.
-                PseudoLauch();
+                PseudoLaunch();
                 PhoneApplicationService.Current.Closing += CurrentOnClosing;
                 PhoneApplicationService.Current.Activated += CurrentOnActivated;
                 PhoneApplicationService.Current.Deactivated += CurrentOnDeactivated;
@@ -85,7 +85,7 @@ namespace ValreLin.WindowsPhone71Client.Internal
                 UnhandledException(a_Sender, a_ApplicationUnhandledExceptionEventArgs.ExceptionObject);
         }
 
-        private void PseudoLauch()
+        private void PseudoLaunch()
         {
             s_LastUpdateTime = DateTime.Now;
             LaunchCount++;
