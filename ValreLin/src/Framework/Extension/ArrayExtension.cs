@@ -353,9 +353,9 @@ namespace Framework.Extension
         /// next bytes is encrypted AES 32 byte key and all remaining bytes are AES encrypted data with 16 byte IV at the beginning !
         /// </summary>
         /// <param name="a_Data2Decrypt"></param>
-        /// <param name="a_PrivateKCapiey"></param>
+        /// <param name="a_PrivateCapiKey"></param>
         /// <returns></returns>
-        public static byte[] AesRsaDecryptCombined( this byte[] a_Data2Decrypt, string a_PrivateKCapiey )
+        public static byte[] AesRsaDecryptCombined( this byte[] a_Data2Decrypt, string a_PrivateCapiKey )
         {
             // The length prefix is in native byte order because BitConverter wrote it, so both
             // ends need the same endianness.
@@ -365,7 +365,7 @@ namespace Framework.Extension
             // If nothing follows the RSA block, SubArray returns null and AesDecrypt then fails.
             var l_AesEncryptedBytes = ArrayExtension.SubArray( a_Data2Decrypt, 4 + l_RsaLength );
 
-            var l_AesKeyBytes = l_RsaEncryptedBytes.RsaDecryptWithPrivateCapiKey( a_PrivateKCapiey );
+            var l_AesKeyBytes = l_RsaEncryptedBytes.RsaDecryptWithPrivateCapiKey( a_PrivateCapiKey );
             var l_DecryptedBytes = l_AesEncryptedBytes.AesDecrypt( l_AesKeyBytes );
             return l_DecryptedBytes;
         }
