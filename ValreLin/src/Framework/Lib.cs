@@ -58,8 +58,8 @@ namespace Framework
     {
       // Limit minus current usage, in bytes, divided down to whole megabytes. Example: limit 90
       // MB, usage 30 MB gives 60.
-      var l = DeviceStatus.ApplicationCurrentMemoryUsage;
-      return (DeviceStatus.ApplicationMemoryUsageLimit - l) / (1024 * 1024);
+      var l_CurrentUsage = DeviceStatus.ApplicationCurrentMemoryUsage;
+      return (DeviceStatus.ApplicationMemoryUsageLimit - l_CurrentUsage) / (1024 * 1024);
     }
   }
 }
