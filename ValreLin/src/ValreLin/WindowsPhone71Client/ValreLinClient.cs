@@ -526,18 +526,18 @@ namespace ValreLin.WindowsPhone71Client
       var l_RequestCallDataSerialized =
         RequestEncoder.Create(l_RequestCallData);
 
-      var l_RequestCallDataEncrypted = l_RequestCallDataSerialized.GzipCompress();
+      var l_RequestCallDataCompressed = l_RequestCallDataSerialized.GzipCompress();
 
       byte[] l_SendBuffer;
 
       using (var l_MemoryStream = new MemoryStream())
       {
-        var l_PublicKeyContainerName = KeyStoreCapi.GetKeyForSize(l_RequestCallDataEncrypted.Length);
+        var l_PublicKeyContainerName = KeyStoreCapi.GetKeyForSize(l_RequestCallDataCompressed.Length);
         if (l_PublicKeyContainerName != null)
         {
           l_MemoryStream.WriteByte(0);
           var l_PublicKeyEncrypted =
-            l_RequestCallDataEncrypted.
+            l_RequestCallDataCompressed.
               RsaEncryptWithPublicCapiKey(l_PublicKeyContainerName);
 
           l_MemoryStream.WriteArray(l_PublicKeyEncrypted);
@@ -548,7 +548,7 @@ namespace ValreLin.WindowsPhone71Client
           var l_AesPcKeyContainer = KeyStoreCapi.GetKeyForSize(32);
 
           var l_HybridKeyEncrypted =
-            l_RequestCallDataEncrypted.AesRsaEncryptCombined(l_AesPcKeyContainer);
+            l_RequestCallDataCompressed.AesRsaEncryptCombined(l_AesPcKeyContainer);
 
           l_MemoryStream.WriteArray(l_HybridKeyEncrypted);
         }
