@@ -673,12 +673,12 @@ namespace ValreLin.WindowsPhone71Client
         if (a_DownloadCompletedEventArgs.BinaryResult != null &&
             a_DownloadCompletedEventArgs.BinaryResult.Length > 0)
         {
-          var l_EncryptedResponse =
+          var l_DecryptedResponse =
             a_DownloadCompletedEventArgs.BinaryResult.AesDecrypt(s_ResponseKey);
 
-          var l_ZippedResponse = l_EncryptedResponse.GzipDecompress();
+          var l_DecompressedResponse = l_DecryptedResponse.GzipDecompress();
 
-          l_Response = l_ZippedResponse.DeserializeJson<CallResponse>();
+          l_Response = l_DecompressedResponse.DeserializeJson<CallResponse>();
 
           AppUsageTracker.DeviceLogged = true;
 
