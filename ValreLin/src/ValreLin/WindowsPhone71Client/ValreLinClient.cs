@@ -532,13 +532,13 @@ namespace ValreLin.WindowsPhone71Client
 
       using (var l_MemoryStream = new MemoryStream())
       {
-        var l_PublicKeyContainerName = KeyStoreCapi.GetKeyForSize(l_RequestCallDataCompressed.Length);
-        if (l_PublicKeyContainerName != null)
+        var l_PublicKey = KeyStoreCapi.GetKeyForSize(l_RequestCallDataCompressed.Length);
+        if (l_PublicKey != null)
         {
           l_MemoryStream.WriteByte(0);
           var l_PublicKeyEncrypted =
             l_RequestCallDataCompressed.
-              RsaEncryptWithPublicCapiKey(l_PublicKeyContainerName);
+              RsaEncryptWithPublicCapiKey(l_PublicKey);
 
           l_MemoryStream.WriteArray(l_PublicKeyEncrypted);
         }
