@@ -26,8 +26,8 @@ namespace Framework.Wp.Net
                 // Uses only the Milliseconds component, not the whole span, so a lookup taking
                 // exactly 2.000 s has Milliseconds 0 and reports null; any span whose millisecond
                 // part is above zero is returned whole.
-                var dnsCheckEspan = _DnsCheckEnd - _DnsCheckBegin;
-                return (dnsCheckEspan.Milliseconds > 0) ? dnsCheckEspan : (TimeSpan?)null;
+                var dnsCheckSpan = _DnsCheckEnd - _DnsCheckBegin;
+                return (dnsCheckSpan.Milliseconds > 0) ? dnsCheckSpan : (TimeSpan?)null;
             }
         }
         public bool HasInternetConnection { get { return _NicConfigCurrent.InternetSource != NicType.Unknown; } }
