@@ -251,9 +251,7 @@ namespace ValreLin.WindowsPhone71Client
           var l_WriteableBitmap = new WriteableBitmap(l_Element, new TranslateTransform());
           l_WriteableBitmap.Render(l_Element, new TranslateTransform());
 
-          var l_Stream = EncodeToJpeg(l_WriteableBitmap, quality);
-
-          return l_Stream;
+          return EncodeToJpeg(l_WriteableBitmap, quality);
         }
       }
       catch (Exception) { }
@@ -867,8 +865,7 @@ namespace ValreLin.WindowsPhone71Client
       {
         var l_AppWorkingSetLimit = (long)(DeviceExtendedProperties.GetValue("ApplicationWorkingSetLimit"));
 
-        var l_Result = l_AppWorkingSetLimit < 94371840;
-        return l_Result;
+        return l_AppWorkingSetLimit < 94371840;
       }
       catch (ArgumentOutOfRangeException) { }
 
