@@ -27,9 +27,8 @@ namespace Framework.Wp
                 // Fallback
                 if (UserExtendedProperties.TryGetValue("ANID2", out id) && id != null)
                 {
-                    string idString = id.ToString();
                     // The fallback value is returned whole, not trimmed like ANID.
-                    return idString;
+                    return id.ToString();
                 }
                 // Never null; empty when neither property is available.
                 return string.Empty;                
@@ -48,8 +47,7 @@ namespace Framework.Wp
                 {
                     // A value that is not a byte[] throws InvalidCastException here.
                     var tvalue = (byte[])value;
-                    var uniqueId = Convert.ToBase64String(tvalue);
-                    return uniqueId;
+                    return Convert.ToBase64String(tvalue);
                 }
                 else
                 {
