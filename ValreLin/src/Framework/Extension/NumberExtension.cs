@@ -202,8 +202,7 @@ namespace Framework.Extension
         private static Random GetSeededRandom()
         {
             var l_Seed = (Int32)( DateTime.Now.Ticks & 0x7FFFFFFF );
-            var l_Random = new Random( l_Seed );
-            return l_Random;
+            return new Random( l_Seed );
         }
     }
 }
