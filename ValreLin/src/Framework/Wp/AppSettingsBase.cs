@@ -162,8 +162,7 @@ namespace Framework.Wp
             // .Member ~ property or field declaration, e.g. "public string Name  ..."
             // .Name ~ name of said property/field, e.g. "Name"
 
-            var name = body.Member.Name;
-            return name;
+            return body.Member.Name;
         }
 
     }
