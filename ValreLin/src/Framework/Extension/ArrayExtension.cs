@@ -163,8 +163,7 @@ namespace Framework.Extension
                 using ( var l_Stream = new MemoryStream( a_Bytes ) )
                 {
                     var l_Serializer = new SharpSerializer(true);
-                    object l_Object =  l_Serializer.Deserialize(l_Stream );
-                    return l_Object;
+                    return l_Serializer.Deserialize(l_Stream );
                 }
             }
             else
@@ -180,8 +179,7 @@ namespace Framework.Extension
                     var l_Serializer = new SharpSerializer(true);
                     object l_Object =  l_Serializer.Deserialize(l_Stream );
                     // Throws InvalidCastException when the stored object is not a T.
-                    T l_ReturnObject = (T) l_Object;
-                    return l_ReturnObject;
+                    return (T) l_Object;
                 }
             }
             else
@@ -285,8 +283,7 @@ namespace Framework.Extension
                     StreamExtension.WriteArray( cryptoStream, a_Bytes2Encrypt );
                 }
 
-                var l_ReturnBytes = memoryStream.ToArray();
-                return l_ReturnBytes;
+                return memoryStream.ToArray();
             }
         }
 
@@ -314,8 +311,7 @@ namespace Framework.Extension
                     l_CryptoStream.Write( a_Bytes2Decrypt, 16, a_Bytes2Decrypt.Length - 16 );
                 }
 
-                var l_ReturnBytes = l_MemoryStream.ToArray();
-                return l_ReturnBytes;
+                return l_MemoryStream.ToArray();
             }
         }
 
@@ -366,8 +362,7 @@ namespace Framework.Extension
             var l_AesEncryptedBytes = ArrayExtension.SubArray( a_Data2Decrypt, 4 + l_RsaLength );
 
             var l_AesKeyBytes = l_RsaEncryptedBytes.RsaDecryptWithPrivateCapiKey( a_PrivateCapiKey );
-            var l_DecryptedBytes = l_AesEncryptedBytes.AesDecrypt( l_AesKeyBytes );
-            return l_DecryptedBytes;
+            return l_AesEncryptedBytes.AesDecrypt( l_AesKeyBytes );
         }
     }
 }
