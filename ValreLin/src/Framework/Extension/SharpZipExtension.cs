@@ -129,9 +129,7 @@ namespace Framework.Extension
         {
             var l_Bytes = a_Bytes.UnZipFirstFile( a_Password );
 
-            var l_Obj = l_Bytes.DeserializeJson<T>();
-
-            return l_Obj;
+            return l_Bytes.DeserializeJson<T>();
         }
 
         /// <summary>
@@ -179,8 +177,7 @@ namespace Framework.Extension
             if ( a_Object != null )
             {
                 var l_ObjString = a_Object.SerializeJson();
-                var l_Bytes = l_ObjString.ZipCompress( a_Password );
-                return l_Bytes;
+                return l_ObjString.ZipCompress( a_Password );
             }
 
             return null;
