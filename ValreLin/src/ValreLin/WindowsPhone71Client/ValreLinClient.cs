@@ -394,7 +394,7 @@ namespace ValreLin.WindowsPhone71Client
                                   Culture = Thread.CurrentThread.CurrentCulture.Name,
                                   Language = Thread.CurrentThread.CurrentUICulture.Name,
                                   IsTrial = IsTrial(l_Request.SimulateTrial),
-                                  Platform = "P",
+                                  Platform = Platform.WindowsPhone,
                                   FirstStart = IsFirstLaunch,
                                   InitializationTime = InitializationTime,
                                   UsageTime = AppUsageTracker.TotalActiveTime,
@@ -1060,16 +1060,16 @@ namespace ValreLin.WindowsPhone71Client
               };
           switch (l_AdDto.PlatformQualifier)
           {
-            case "P":
+            case Platform.WindowsPhone:
               l_OwnAdBanner.Platform = Platforms.WindowsPhone;
               break;
-            case "S":
+            case Platform.WindowsStore:
               l_OwnAdBanner.Platform = Platforms.WindowsStore;
               break;
-            case "A":
+            case Platform.Android:
               l_OwnAdBanner.Platform = Platforms.Android;
               break;
-            case "I":
+            case Platform.Ios:
               l_OwnAdBanner.Platform = Platforms.Ios;
               break;
           }
