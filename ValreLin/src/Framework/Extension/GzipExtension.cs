@@ -17,21 +17,21 @@ namespace Framework.Extension
         /// <returns></returns>
         public static Byte[] GzipCompress( this byte[] a_ArrayUncompressed )
         {
-            using ( var stream = new MemoryStream() )
+            using ( var l_OutputStream = new MemoryStream() )
             {
-                using ( var st = new MemoryStream( a_ArrayUncompressed ) )
+                using ( var l_InputStream = new MemoryStream( a_ArrayUncompressed ) )
                 {
                     // Disposing the gzip stream writes the gzip trailer. The result is read only
                     // after this block, or the output is incomplete.
-                    using ( var stream2 = new GZipOutputStream( stream ) )
+                    using ( var l_GzipStream = new GZipOutputStream( l_OutputStream ) )
                     {
                         // Empty or null input writes no data, leaving only the gzip header and
                         // trailer.
-                        stream2.WriteArray( a_ArrayUncompressed );
+                        l_GzipStream.WriteArray( a_ArrayUncompressed );
                     }
                 }
 
-                return stream.ToArray();
+                return l_OutputStream.ToArray();
             }
         }
 
@@ -42,19 +42,19 @@ namespace Framework.Extension
         /// <returns></returns>
         public static byte[] GzipDecompress( this byte[] a_ArrayCompressed )
         {
-            using ( var stream = new MemoryStream() )
+            using ( var l_OutputStream = new MemoryStream() )
             {
-                using ( var st = new MemoryStream( a_ArrayCompressed ) )
+                using ( var l_InputStream = new MemoryStream( a_ArrayCompressed ) )
                 {
-                    using ( var stream2 = new GZipInputStream( st ) )
+                    using ( var l_GzipStream = new GZipInputStream( l_InputStream ) )
                     {
                         // Reading the whole gzip stream also checks its CRC, so corrupt input
                         // throws here.
-                        stream2.CopyTo( stream );
+                        l_GzipStream.CopyTo( l_OutputStream );
                     }
                 }
 
-                return stream.ToArray();
+                return l_OutputStream.ToArray();
             }
         }
 
