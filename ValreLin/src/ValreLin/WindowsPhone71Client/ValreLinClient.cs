@@ -543,10 +543,10 @@ namespace ValreLin.WindowsPhone71Client
         else
         {
           l_MemoryStream.WriteByte(1);
-          var l_AesPcKeyContainer = KeyStoreCapi.GetKeyForSize(32);
+          var l_HybridPublicKey = KeyStoreCapi.GetKeyForSize(32);
 
           var l_HybridKeyEncrypted =
-            l_RequestCallDataCompressed.AesRsaEncryptCombined(l_AesPcKeyContainer);
+            l_RequestCallDataCompressed.AesRsaEncryptCombined(l_HybridPublicKey);
 
           l_MemoryStream.WriteArray(l_HybridKeyEncrypted);
         }
