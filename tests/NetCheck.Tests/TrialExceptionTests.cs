@@ -85,7 +85,7 @@ namespace NetCheck.Tests
 
         [Theory]
         [InlineData(0, "Trial reminder", 1, 3)]
-        [InlineData(20, "Trial expired", 2, 23)]
+        [InlineData(20, "Trial expired", 2, 28)]
         public void ServiceFirstSeenDateGivesTrialReminderOrRepeatingExpiredPopup(int a_DaysAgo, string a_Header, int a_Popups, int a_Wait)
         {
             using (var l_Service = new ServiceRun())
