@@ -51,8 +51,8 @@ namespace Framework.Extension
         }
 
         /// <summary>
-        /// Reads only the first entry. It relies on the entry header holding the size, so a -1 size
-        /// throws, and a single Read may return fewer bytes than requested.
+        /// Reads the first entry to its end, so it also works when the sizes follow the data in a
+        /// data descriptor. An empty archive gives null.
         /// </summary>
         public static byte[] UnZipFirstFile( this byte[] a_Bytes, string a_Password )
         {
@@ -63,9 +63,7 @@ namespace Framework.Extension
                     if( a_Password.IsNotNullOrEmpty() )
                         l_ZipInputStream.Password = a_Password;
                     ZipEntry l_ZipEntry = l_ZipInputStream.GetNextEntry();
-                    byte[] l_Bytes = new byte[l_ZipEntry.Size];
-                    l_ZipInputStream.Read( l_Bytes, 0, l_Bytes.Length );
-                    return l_Bytes;
+                    return l_ZipEntry == null ? null : l_ZipInputStream.ReadToEnd();
                 }
             }
         }
@@ -159,9 +157,7 @@ namespace Framework.Extension
             foreach (ZipEntry l_Entry in l_ZipFile)
             {
                 var l_Stream2 = l_ZipFile.GetInputStream(l_Entry);
-                l_Bytes = new byte[l_Entry.Size];
-                // One Read may fill less than the array, leaving trailing zeros.
-                l_Stream2.Read(l_Bytes, 0, l_Bytes.Length);
+                l_Bytes = l_Stream2.ReadToEnd();
                 break;
             }
 
