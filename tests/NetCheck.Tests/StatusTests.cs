@@ -68,6 +68,18 @@ namespace NetCheck.Tests
             }
         }
 
+        [Fact]
+        public void UnreachableProbePageWithWorkingFallbackGivesAllServices()
+        {
+            using (var l_Service = new ServiceRun())
+            {
+                // The fallback answers with a body other than OK, as the script file it names by default does.
+                var l_Output = PhoneShellRun.RunWithService(l_Service, PhoneShellRun.NewStorage(),
+                    new[] { "WebAdressHttp=http://127.0.0.1:1/nc/t.htm", "WebAdressHttpFallback=" + l_Service.Http + "probe" }, "wait 6");
+                Assert.Contains("TextBlockInternetAllAvailable: All internet services available.", After(l_Output, "wait 6"));
+            }
+        }
+
         [Theory]
         [InlineData("WebAdressHttps=https://127.0.0.1:1/probe", "TextBlockNoHttps: No HTTPS connection!", "TextBlockHeader: Help for no HTTPS connection", "EN - English")]
         [InlineData("DnsProbeHost={0}.dns-probe.example", "TextBlockNoInternet: No Internet connection!", null, "EN - English")]

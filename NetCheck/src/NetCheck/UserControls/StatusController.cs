@@ -276,8 +276,8 @@ namespace NetCheck.UserControls
 			{
 				// The plain HTTP probe counts as reachable only if the body is exactly "OK". A
 				// page that loads with any other content, such as a captive portal, is reported as
-				// HttpBroken.
-				var reachable = a_DownloadCompletedEventArgs.Success && a_DownloadCompletedEventArgs.StringResult == "OK";
+				// HttpBroken. The fallback, a script file, counts as reachable once it loads.
+				var reachable = a_DownloadCompletedEventArgs.Success && (a_DownloadCompletedEventArgs.StringResult == "OK" || _HttpClient.FallbackUsed);
 
 				if (!reachable)
 				{

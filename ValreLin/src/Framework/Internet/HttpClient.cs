@@ -109,6 +109,11 @@ namespace Framework.Internet
         /// Die zweite Standard URL für diesen Client
         /// </summary>
         public string WebAdressFallback { get; set; }
+
+        /// <summary>
+        /// Gibt an, ob das Ergebnis von der zweiten URL stammt
+        /// </summary>
+        public bool FallbackUsed { get { return _FallbackUsed; } }
         /// <summary>
         /// Callback direkt aufrufen, ohne in den UI Thread zu dispatchen
         /// </summary>
